@@ -1,5 +1,5 @@
 using UnityEngine;
-using UnityStandardAssets.CrossPlatformInput;
+using UnitySampleAssets.CrossPlatformInput;
 
 /// <summary>
 /// Holds a global pressed flag and pauses or resumes the game by changing time scale.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using MarchingBytes;
 
 public partial class Helicoptero : uScriptLogic
 {

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class RepeticionesEveryPlay : uScriptLogic
 {
     /// <summary>

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class UIEditor2 : uScriptLogic
 {
 

@@ -5,8 +5,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-[FriendlyName("Untitled", ""), NodePath("Graphs")]
-[Serializable]
 public partial class UIEditor2 : uScriptLogic
 {
    /// <summary>

@@ -5,10 +5,7 @@ using UnityEngine;
 /// is stored as a field, so the graph's whole state lives here. All of it is set by field
 /// initializers, and the same instances are reused every time a node fires.
 /// </summary>
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath(@"Graphs")]
-[System.Serializable]
-public class @UIEditor2 : uScriptLogic
+public partial class @UIEditor2 : uScriptLogic
 {
 
    public bool Editor = true;

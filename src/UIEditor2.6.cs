@@ -1,5 +1,3 @@
-using ECM;
-using ECM.Components;
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -8,7 +6,6 @@ using UnityEngine.UI;
 
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using uScriptCode;
 
 public partial class UIEditor2 : uScriptLogic
 {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Detox.Flowchart;
 
 public partial class UIGame : uScriptLogic
 {

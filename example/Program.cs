@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+
+/// <summary>
+/// The start: a console player. It hands the game's level table to the engine, loads "MainMenu",
+/// runs frames and takes typed commands on standard input (see README).
+/// </summary>
+static class Program
+{
+   static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+   static List<string> lastDrawn = new List<string>();
+
+   static void Main()
+   {
+      Player.Start(Levels.Table, "MainMenu");
+      Run(1);
+      string line;
+      while (!Player.QuitRequested && (line = Console.ReadLine()) != null)
+      {
+         string[] w = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+         if (w.Length == 0 || w[0].StartsWith("#")) continue;
+         Console.WriteLine("> " + line.Trim());
+         try { Command(w); }
+         catch (Exception e) { Console.WriteLine("error: " + e.Message); }
+      }
+      Console.WriteLine("[quit]");
+   }
+
+   static float F(string s) => float.Parse(s, Inv);
+
+   static void Command(string[] w)
+   {
+      switch (w[0])
+      {
+         case "tap":
+            Vector2 p = ScreenPointOf(w[1]);
+            Player.SetTouches(new Touch(0, p, TouchPhase.Began));
+            Run(1);
+            Player.SetTouches(new Touch(0, p, TouchPhase.Ended));
+            Run(1);
+            Player.SetTouches();
+            Run(1);
+            break;
+         case "touch":
+            TouchPhase phase = (TouchPhase)Enum.Parse(typeof(TouchPhase), w[3], true);
+            Player.SetTouches(new Touch(w.Length > 4 ? int.Parse(w[4]) : 0, new Vector2(F(w[1]), F(w[2])), phase));
+            Run(1);
+            if (phase == TouchPhase.Ended || phase == TouchPhase.Canceled) Player.SetTouches();
+            break;
+         case "mouse":
+            Player.SetMouse(F(w[1]), F(w[2]));
+            if (w.Length > 3) Player.SetMouseButton(0, w[3] == "down");
+            Run(1);
+            break;
+         case "key":
+            Player.SetKey((KeyCode)Enum.Parse(typeof(KeyCode), w[1], true), w[2] == "down");
+            Run(1);
+            break;
+         case "axis":
+            Player.SetAxis(w[1], F(w[2]));
+            Run(1);
+            break;
+         case "device":
+            Player.SetDeviceOrientation((DeviceOrientation)Enum.Parse(typeof(DeviceOrientation), w[1], true));
+            Run(1);
+            break;
+         case "frames":
+            Run(int.Parse(w[1]));
+            break;
+         case "level":
+            Application.LoadLevel(w[1]);
+            Run(1);
+            break;
+         case "show":
+            Show(string.Join(" ", w.Skip(1)));
+            break;
+         case "quit":
+            Player.QuitRequested = true;
+            break;
+         default:
+            Console.WriteLine("commands: tap NAME | touch X Y began|moved|stationary|ended [FINGER] | mouse X Y [down|up] | key NAME down|up | axis NAME VALUE | device ORIENTATION | frames N | show NAME | level NAME | quit");
+            break;
+      }
+   }
+
+   static void Run(int n)
+   {
+      for (int i = 0; i < n && !Player.QuitRequested; i++) Player.Frame();
+      if (!Player.Drawn.SequenceEqual(lastDrawn))
+      {
+         lastDrawn = new List<string>(Player.Drawn);
+         foreach (string d in lastDrawn) Console.WriteLine("[gui] " + d);
+      }
+   }
+
+   /// <summary>The screen point of an object as "Camera" (else the main camera) sees it.</summary>
+   static Vector2 ScreenPointOf(string name)
+   {
+      GameObject go = GameObject.Find(name) ?? throw new Exception("no active object " + name);
+      GameObject camera = GameObject.Find("Camera");
+      Camera cam = camera != null ? camera.GetComponent<Camera>() : Camera.main;
+      Vector3 s = cam.WorldToScreenPoint(go.transform.position);
+      return new Vector2(s.x, s.y);
+   }
+
+   static void Show(string name)
+   {
+      GameObject go = GameObject.Find(name);
+      if (go == null) go = UnityEngine.Object.FindObjectsOfType<Transform>().Select(t => t.gameObject).FirstOrDefault(g => g.name == name);
+      if (go == null) { Console.WriteLine(name + ": not found"); return; }
+      Transform t0 = go.transform;
+      Console.WriteLine($"{name}: active {go.activeInHierarchy} position {t0.position} local {t0.localPosition} euler {t0.eulerAngles}");
+      foreach (Component c in go.GetComponents<Component>())
+      {
+         if (c is Transform) continue;
+         Console.WriteLine("  " + c.GetType().Name + Fields(c, 0));
+      }
+   }
+
+   static string Fields(object o, int depth)
+   {
+      var parts = new List<string>();
+      Type type = o.GetType();
+      if (o is Behaviour b) parts.Add("enabled=" + b.enabled);
+      foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
+      {
+         object v = f.GetValue(o);
+         if (f.Name == "ExposedVariables" && v != null && depth == 0) { parts.Add(f.Name + " {" + Fields(v, 1) + " }"); continue; }
+         parts.Add(f.Name + "=" + Value(v));
+      }
+      foreach (PropertyInfo pi in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+      {
+         if (pi.GetIndexParameters().Length > 0 || !pi.CanRead) continue;
+         try { parts.Add(pi.Name + "=" + Value(pi.GetValue(o))); } catch { }
+      }
+      return " " + string.Join(" ", parts);
+   }
+
+   static string Value(object v)
+   {
+      if (v is UnityEngine.Object uo) return uo == null ? "null" : uo.name;
+      if (v is System.Collections.IList list && !(v is string)) return "[" + string.Join(", ", list.Cast<object>().Take(8).Select(Value)) + (list.Count > 8 ? ", ..." : "") + "]";
+      if (v is float f) return f.ToString("0.###", Inv);
+      return v == null ? "null" : Convert.ToString(v, Inv);
+   }
+}

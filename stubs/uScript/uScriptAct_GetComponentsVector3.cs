@@ -1,0 +1,14 @@
+// Stand-in for the uScript runtime (uScript visual scripting): the Get Components (Vector3) action node.
+using UnityEngine;
+
+public class uScriptAct_GetComponentsVector3 : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void In(Vector3 InputVector3, out float X, out float Y, out float Z)
+   {
+      X = InputVector3.x;
+      Y = InputVector3.y;
+      Z = InputVector3.z;
+   }
+}
