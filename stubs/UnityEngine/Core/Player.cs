@@ -73,6 +73,7 @@ namespace UnityEngine
             Input.Reset();
             Screen.Reset();
             Physics.Reset();
+            Random.InitState(0);
             PlayerPrefs.Unload();
         }
 
