@@ -7,9 +7,28 @@ public class uScriptAct_ToggleComponent : uScriptLogic
 {
    public bool Out { get { return true; } }
 
-   public void TurnOn(GameObject[] Target, string[] ComponentName) { Apply(Target, ComponentName, 1); }
-   public void TurnOff(GameObject[] Target, string[] ComponentName) { Apply(Target, ComponentName, 0); }
-   public void Toggle(GameObject[] Target, string[] ComponentName) { Apply(Target, ComponentName, -1); }
+   // Raised after TurnOn, TurnOff and Toggle respectively have switched the components.
+   public event EventHandler OnOut;
+   public event EventHandler OffOut;
+   public event EventHandler ToggleOut;
+
+   public void TurnOn(GameObject[] Target, string[] ComponentName)
+   {
+      Apply(Target, ComponentName, 1);
+      if (OnOut != null) OnOut(this, EventArgs.Empty);
+   }
+
+   public void TurnOff(GameObject[] Target, string[] ComponentName)
+   {
+      Apply(Target, ComponentName, 0);
+      if (OffOut != null) OffOut(this, EventArgs.Empty);
+   }
+
+   public void Toggle(GameObject[] Target, string[] ComponentName)
+   {
+      Apply(Target, ComponentName, -1);
+      if (ToggleOut != null) ToggleOut(this, EventArgs.Empty);
+   }
 
    // Components are named by their class name (or a base class name), exact and case-sensitive.
    // Each one with an "enabled" property is set on (1), off (0) or flipped (-1).

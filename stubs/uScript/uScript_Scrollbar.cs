@@ -14,18 +14,22 @@ public class uScript_Scrollbar : MonoBehaviour
     public delegate void uScriptEventHandler(object sender, ScrollbarEventArgs args);
     public event uScriptEventHandler OnScrollbarValueChanged;
 
-    bool seen;
-    float last;
+    Scrollbar bar;
 
-    // Each Update the Scrollbar's value is compared with the one seen before; a change raises the event.
-    void Update()
+    // Listens to the Scrollbar's onValueChanged, which fires whenever its value changes (by the player or by code).
+    void Awake()
     {
-        Scrollbar bar = GetComponent<Scrollbar>();
-        if (bar == null) return;
-        float value = bar.value;
-        bool changed = seen && value != last;
-        seen = true;
-        last = value;
-        if (changed && OnScrollbarValueChanged != null) OnScrollbarValueChanged(this, new ScrollbarEventArgs(value));
+        bar = GetComponent<Scrollbar>();
+        if (bar != null) bar.onValueChanged.AddListener(Changed);
+    }
+
+    void OnDestroy()
+    {
+        if (bar != null) bar.onValueChanged.RemoveListener(Changed);
+    }
+
+    void Changed(float value)
+    {
+        if (OnScrollbarValueChanged != null) OnScrollbarValueChanged(this, new ScrollbarEventArgs(value));
     }
 }

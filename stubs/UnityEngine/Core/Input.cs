@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine (Unity's engine): Input (touches, mouse, keys, axes, device orientation as set by the host), Touch and the input enums.
+// Stand-in for UnityEngine (Unity's engine): Input (touches, mouse, keys, axes, device orientation as set by the host; the gyro), Touch and the input enums.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -48,6 +48,9 @@ namespace UnityEngine
         }
 
         public static DeviceOrientation deviceOrientation { get { return orientation; } }
+
+        /// <summary>The device's gyro (at rest here).</summary>
+        public static Gyroscope gyro { get { return Gyroscope.Device; } }
 
         internal static void Set(KeyCode key, bool isDown)
         {
