@@ -3,8 +3,17 @@ using UnitySampleAssets.CrossPlatformInput;
 
 /// <summary>
 /// Orbits the map when Seguir is false, and otherwise follows the target exactly like FollowCamera.
+/// It is also the Camara graph's wrapper: it runs ExposedVariables on this object.
 /// </summary>
 public class Camara_Component : MonoBehaviour {
+
+	public Camara ExposedVariables = new Camara();
+
+	/// <summary>The vehicle the graph looks at; setting it also retargets the follow.</summary>
+	public GameObject Vehiculo {
+		get { return ExposedVariables.Vehiculo; }
+		set { ExposedVariables.Vehiculo = value; target = value == null ? null : value.transform; }
+	}
 
 	public enum RotationAxes { MouseXAndY, MouseX, MouseY }
 	public RotationAxes axes = RotationAxes.MouseXAndY;
@@ -36,6 +45,8 @@ public class Camara_Component : MonoBehaviour {
 
 
 	void Awake () {
+		ExposedVariables.SetParent(gameObject);
+		ExposedVariables.Awake();
         // Applies the inspector FOV once at start. Changing FOV later has no effect unless
         // fieldOfView is also set.
         GetComponent<Camera>().fieldOfView = FOV;
@@ -43,8 +54,14 @@ public class Camara_Component : MonoBehaviour {
 	}
 	
 
+	void Start() { ExposedVariables.Start(); }
+	void OnEnable() { ExposedVariables.OnEnable(); }
+	void OnDisable() { ExposedVariables.OnDisable(); }
+	void OnDestroy() { ExposedVariables.OnDestroy(); }
+
 	void Update()
 	{
+		ExposedVariables.Update();
 
         
 

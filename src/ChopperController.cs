@@ -117,6 +117,12 @@ public class ChopperController : MonoBehaviour
 		// Engine and Audio do nothing until this is set, so for engineBootTime seconds there is no
 		// lift and no volume fading.
 		yield return new WaitForSeconds (engineBootTime);
+
+		//spinning propellers
+		MainPropeller.SetActive (false);
+		TailPropeller.SetActive (false);
+		MainPropellerSpinning.SetActive (true);
+		TailPropellerSpinning.SetActive (true);
 		
 		engineRunning = true;		
 	}

@@ -107,10 +107,10 @@ public partial class Helicoptero : uScriptLogic
     private GameObject local_84_UnityEngine_GameObject = null;
     private GameObject local_84_UnityEngine_GameObject_previous = null;
     /// <summary>
-    /// The odd names are used as they stand. local_aaaaa starts true and local_Chocando starts
-    /// false, so any check on them before they are first set sees those values.
+    /// The odd names are used as they stand. local_aaaaa and local_Chocando both start false, so
+    /// any check on them before they are first set sees false.
     /// </summary>
-    private System.Boolean local_aaaaa_System_Boolean = (bool) true;
+    private System.Boolean local_aaaaa_System_Boolean = (bool) false;
     private System.Boolean local_Chocando_System_Boolean = (bool) false;
     private GameObject local_EngineHard_UnityEngine_GameObject = null;
     private GameObject local_EngineHard_UnityEngine_GameObject_previous = null;

@@ -11,6 +11,13 @@ public static partial class Levels
    public static readonly Dictionary<string, Action> Table = new Dictionary<string, Action>
    {
       { "MainMenu", MainMenu },
+      { "NivelHumo", NivelHumo },
+      { "NivelNoche", NivelNoche },
+      { "Demo", Demo },
+      { "Hospital", Hospital },
+      { "Casa", Casa },
+      { "Parque", Parque },
+      { "Fabrica", Fabrica },
    };
 
    static GameObject Make( string name, GameObject parent, Vector3 localPosition )

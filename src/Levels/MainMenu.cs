@@ -19,5 +19,13 @@ public static partial class Levels
       Sound( "Musica", null, 60, true ).GetComponent<AudioSource>( ).Play( );
       Sound( "SonidoClick", null, 0.2f, false );
       Master( ).AddComponent<UIMenu_Component>( );
+      // The ads graph counts level starts across loads: one object for the whole run, made by the
+      // first menu and kept from then on (a return to the menu finds it).
+      if ( GameObject.Find( "API" ) == null )
+      {
+         GameObject api = Make( "API", null, Vector3.zero );
+         api.AddComponent<API_Component>( ).ExposedVariables.UnityAdsID = "1000000";
+         Object.DontDestroyOnLoad( api );
+      }
    }
 }

@@ -185,9 +185,10 @@ namespace UnityEngine
             position = position + TransformDirection(translation);
         }
 
+        /// <summary>A missing target leaves the rotation as it is (FollowCamera's Awake may have none).</summary>
         public void LookAt(Transform target)
         {
-            LookAt(target.position, Vector3.up);
+            if (target != null) LookAt(target.position, Vector3.up);
         }
 
         public void LookAt(Vector3 worldPosition)

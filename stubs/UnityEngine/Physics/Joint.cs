@@ -8,11 +8,11 @@ namespace UnityEngine
         public float breakTorque { get; set; } = Mathf.Infinity;
         public bool enableCollision { get; set; }
 
-        // The pose relative to connectedBody (or the world), taken before the first physics step.
-        internal bool held, broken;
-        internal Rigidbody heldTo;
-        internal Vector3 relPos;
-        internal Quaternion relRot;
+        // The pose relative to connectedBody (or the world), taken before the first physics step (a copy takes its own).
+        [System.NonSerialized] internal bool held, broken;
+        [System.NonSerialized] internal Rigidbody heldTo;
+        [System.NonSerialized] internal Vector3 relPos;
+        [System.NonSerialized] internal Quaternion relRot;
     }
 
     public class FixedJoint : Joint

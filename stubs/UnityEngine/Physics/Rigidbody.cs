@@ -13,14 +13,15 @@ namespace UnityEngine
 
     public class Rigidbody : Component
     {
-        Vector3 m_Velocity, m_AngularVelocity;
-        internal Vector3 force, torque;          // world, summed until the next step (Force and Acceleration modes as accelerations)
+        // Motion is not copied by Instantiate: a copy starts at rest.
+        [NonSerialized] Vector3 m_Velocity, m_AngularVelocity;
+        [NonSerialized] internal Vector3 force, torque;          // world, summed until the next step (Force and Acceleration modes as accelerations)
         Vector3 m_CenterOfMass;
         bool comSet;
         Vector3 m_InertiaTensor;
         bool inertiaSet;
         float m_MaxAngularVelocity = 7f;
-        internal bool sleeping;
+        [NonSerialized] internal bool sleeping;
 
         public float mass { get; set; } = 1f;
         public float drag { get; set; }
@@ -80,8 +81,10 @@ namespace UnityEngine
         public void WakeUp() { sleeping = false; }
         public bool IsSleeping() => sleeping;
 
+        // A zero force or torque leaves a sleeping body asleep.
         public void AddForce(Vector3 f, ForceMode mode = ForceMode.Force)
         {
+            if (f == Vector3.zero) return;
             sleeping = false;
             switch (mode)
             {
@@ -97,6 +100,7 @@ namespace UnityEngine
 
         public void AddTorque(Vector3 t, ForceMode mode = ForceMode.Force)
         {
+            if (t == Vector3.zero) return;
             sleeping = false;
             switch (mode)
             {

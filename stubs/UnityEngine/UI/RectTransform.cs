@@ -6,6 +6,7 @@ namespace UnityEngine
     /// rectangle between the anchors; anchoredPosition places the pivot relative to the anchors.
     /// A RectTransform whose parent has no RectTransform sits on the screen, as on a Screen Space -
     /// Overlay canvas: its parent rectangle is (0, 0, Screen.width, Screen.height) in pixels.
+    /// The position is worked out when a rect property is set, so set the parent first.
     /// </summary>
     public class RectTransform : Transform
     {
