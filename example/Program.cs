@@ -61,7 +61,7 @@ static class Program
             Run(1);
             break;
          case "axis":
-            Player.SetAxis(w[1], F(w[2]));
+            Player.SetAxis(string.Join(" ", w.Skip(1).Take(w.Length - 2)), F(w[w.Length - 1])); // names may hold spaces ("Mouse X")
             Run(1);
             break;
          case "device":

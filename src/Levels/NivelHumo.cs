@@ -71,6 +71,7 @@ public static partial class Levels
       chopper.enabled = false;
       chopper.MainPropellerSpinning.SetActive( false );
       chopper.TailPropellerSpinning.SetActive( false );
+      Exhaust( go );
 
       GameObject luces = Make( "Luces", go, Vector3.zero );
       Luz( "LuzPataIzquierda", luces, new Vector3( -1, -1, 0 ) );

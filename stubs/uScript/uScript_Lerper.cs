@@ -3,7 +3,7 @@ using UnityEngine;
 
 public class uScript_Lerper
 {
-    // None: once; Loop: again from the start; PingPong: back and forth; imediate: jump to the end at once.
+    // None: once; Loop: again from the start; PingPong: back and forth; imediate: once, like None (the ramp starts at once).
     public enum LoopType { None, Loop, PingPong, imediate }
 
     LoopType loopType;
@@ -11,13 +11,13 @@ public class uScript_Lerper
     bool smooth, forward, running, begun, finished;
     int loopCount, loopsDone, beginFrame;
 
-    // Starts a ramp; returns true when it is already over (imediate, or no time).
+    // Starts a ramp; returns true when it is already over (no time).
     public bool Begin(float time, LoopType type, float delay, bool smoothed, int count)
     {
         duration = time; loopType = type; loopDelay = delay; smooth = smoothed; loopCount = count;
         elapsed = 0f; waitLeft = 0f; forward = true; loopsDone = 0; begun = true;
         beginFrame = Time.frameCount;
-        finished = type == LoopType.imediate || time <= 0f;
+        finished = time <= 0f;
         if (finished) elapsed = time;
         running = !finished;
         return finished;
