@@ -73,7 +73,7 @@ static class Program
             break;
          case "level":
             Application.LoadLevel(w[1]);
-            Run(1);
+            Run(2);
             break;
          case "show":
             Show(string.Join(" ", w.Skip(1)));

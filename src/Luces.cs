@@ -162,14 +162,14 @@ public class Luces : uScriptLogic
     float property_Distancia_Detox_ScriptEditor_Parameter_Distancia_1_Get_Refresh( )
     {
         var targetComponent = property_Distancia_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Camara_Component>();
-        if (null != targetComponent) return targetComponent.Distancia;
+        if (null != targetComponent) return targetComponent.ExposedVariables.Distancia;
         return default(float);
     }
     
     void property_Distancia_Detox_ScriptEditor_Parameter_Distancia_1_Set_Refresh( )
     {
         var targetComponent = property_Distancia_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Camara_Component>();
-        if (null != targetComponent) targetComponent.Distancia = property_Distancia_Detox_ScriptEditor_Parameter_Distancia_1;
+        if (null != targetComponent) targetComponent.ExposedVariables.Distancia = property_Distancia_Detox_ScriptEditor_Parameter_Distancia_1;
         
     }
     

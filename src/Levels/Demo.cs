@@ -4,11 +4,11 @@ using UnitySampleAssets.CrossPlatformInput;
 public static partial class Levels
 {
    /// <summary>
-   /// The chopper pack's demo: an island ("Mapa") with a helipad in a sea that is a "WaterLevel"
-   /// trigger, "OutOfBounds" triggers at the map's edges and above it, and "Chopper" (Rigidbody,
-   /// ChopperController, ChopperHealthForDemoScene, ExhaustGasses) 20 m above the pad. Nothing flies
-   /// it, so it drops while its engine boots, hits the pad, falls through the island (no collision
-   /// response) into the sea and is put back. "CameraSwitcher" swaps the chasing "Main Camera"
+   /// The chopper pack's demo: an island ("Mapa") in a sea that is a "WaterLevel" trigger,
+   /// "OutOfBounds" triggers at the map's edges and above it, and "Chopper" (Rigidbody,
+   /// ChopperController, ChopperHealthForDemoScene, ExhaustGasses) 18 m above the island. Nothing
+   /// flies it: it drops while its engine boots, hits the island, sinks through it (no collision
+   /// response) into the sea and is put back; from then on its idle engine about holds it up. "CameraSwitcher" swaps the chasing "Main Camera"
    /// (FollowCamera, with the pause button "Pausa" in its top right corner) and "Cockpit Camera";
    /// "Camera3D" holds the orbit camera script.
    /// </summary>
@@ -16,7 +16,6 @@ public static partial class Levels
    {
       GameObject mapa = Make( "Mapa", null, Vector3.zero );
       Box( Make( "Isla", mapa, new Vector3( 0, -3, 0 ) ), new Vector3( 100, 10, 100 ), false );
-      Box( Make( "Helipuerto", mapa, new Vector3( 0, 2.25f, 0 ) ), new Vector3( 10, 0.5f, 10 ), false );
       GameObject agua = Box( Make( "Agua", null, Vector3.zero ), new Vector3( 1000, 100, 1000 ), true );
       agua.GetComponent<BoxCollider>( ).center = new Vector3( 0, -50, 0 ); // the object at the surface
       agua.tag = "WaterLevel";
@@ -69,7 +68,7 @@ public static partial class Levels
    }
 
    /// <summary>
-   /// A chopper of the pack: a 500 kg body (the idle thrust about holds it up) with a 3 x 2 x 10 box,
+   /// A chopper of the pack: a 500 kg body (the idle thrust about holds it up), drag 0.5, a 3 x 2 x 10 box,
    /// ChopperController with its centre of mass "COM", still and spinning rotors, blank sounds and
    /// dashboard textures, and altitude measured from water.
    /// </summary>
