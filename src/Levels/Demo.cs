@@ -8,9 +8,10 @@ public static partial class Levels
    /// "OutOfBounds" triggers at the map's edges and above it, and "Chopper" (Rigidbody,
    /// ChopperController, ChopperHealthForDemoScene, ExhaustGasses) 18 m above the island. Nothing
    /// flies it: it drops while its engine boots, hits the island, sinks through it (no collision
-   /// response) into the sea and is put back; from then on its idle engine about holds it up. "CameraSwitcher" swaps the chasing "Main Camera"
+   /// response) into the sea and is put back; from then on its idle engine about holds it up.
+   /// "Detonation" is the prefab, kept far below. "CameraSwitcher" swaps the chasing "Main Camera"
    /// (FollowCamera, with the pause button "Pausa" in its top right corner) and "Cockpit Camera";
-   /// "Camera3D" holds the orbit camera script.
+   /// both are tagged MainCamera, so Camera.main is the one on. "Camera3D" has the orbit script.
    /// </summary>
    static void Demo( )
    {

@@ -22,7 +22,9 @@ namespace UnityEngine
             return touchList[index];
         }
 
-        public static Vector3 mousePosition { get { return mouse; } }
+        /// <summary>As with Unity's simulateMouseWithTouches (on by default), the first touch's position while
+        /// there are touches, else what the host set.</summary>
+        public static Vector3 mousePosition { get { return touchList.Length > 0 ? (Vector3)touchList[0].position : mouse; } }
         public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
