@@ -75,6 +75,10 @@ static class Program
             Application.LoadLevel(w[1]);
             Run(2);
             break;
+         case "text":
+            TypeText(w[1], string.Join(" ", w.Skip(2)));
+            Run(1);
+            break;
          case "show":
             Show(string.Join(" ", w.Skip(1)));
             break;
@@ -82,7 +86,7 @@ static class Program
             Player.QuitRequested = true;
             break;
          default:
-            Console.WriteLine("commands: tap NAME | touch X Y began|moved|stationary|ended [FINGER] | mouse X Y [down|up] | key NAME down|up | axis NAME VALUE | device ORIENTATION | frames N | show NAME | level NAME | quit");
+            Console.WriteLine("commands: tap NAME | touch X Y began|moved|stationary|ended [FINGER] | mouse X Y [down|up] | key NAME down|up | axis NAME VALUE | device ORIENTATION | frames N | text NAME VALUE | show NAME | level NAME | quit");
             break;
       }
    }
@@ -105,6 +109,17 @@ static class Program
       Camera cam = camera != null ? camera.GetComponent<Camera>() : Camera.main;
       Vector3 s = cam.WorldToScreenPoint(go.transform.position);
       return new Vector2(s.x, s.y);
+   }
+
+   /// <summary>The player types value into the UI text field of the object: its InputField, else its Text.</summary>
+   static void TypeText(string name, string value)
+   {
+      GameObject go = GameObject.Find(name) ?? throw new Exception("no active object " + name);
+      var field = go.GetComponent<UnityEngine.UI.InputField>();
+      var label = go.GetComponent<UnityEngine.UI.Text>();
+      if (field != null) field.text = value;
+      else if (label != null) label.text = value;
+      else throw new Exception(name + " has no text field");
    }
 
    static void Show(string name)

@@ -388,6 +388,7 @@ local_811_System_String = logic_uScriptAct_Concatenate_Result_635;
 		/// </summary>
 		private void Relay_In_637()
 		{
+			SaveFile = string.Empty; // each save starts a new text, or a second save repeats the first's entries
 			logic_uScriptAct_GetGameObjectsByTag_Tag_637 = local_638_System_String;
 			this.logic_uScriptAct_GetGameObjectsByTag_uScriptAct_GetGameObjectsByTag_637.In(logic_uScriptAct_GetGameObjectsByTag_Tag_637, out logic_uScriptAct_GetGameObjectsByTag_FirstGameObject_637, out logic_uScriptAct_GetGameObjectsByTag_GameObjects_637, out logic_uScriptAct_GetGameObjectsByTag_GameObjectCount_637);
 local_639_UnityEngine_GameObjectArray = logic_uScriptAct_GetGameObjectsByTag_GameObjects_637;

@@ -594,6 +594,7 @@ private void Relay_In_222()
 logic_uScriptCon_CompareString_A_222 = local_43_System_String;
 logic_uScriptCon_CompareString_B_222 = local_343_System_String;
 logic_uScriptCon_CompareString_uScriptCon_CompareString_222.In(logic_uScriptCon_CompareString_A_222, logic_uScriptCon_CompareString_B_222);
+if (logic_uScriptCon_CompareString_uScriptCon_CompareString_222.Same == true) { Relay_In_49(); }
 }
 
 /// <summary>

@@ -701,9 +701,7 @@ public partial class UIEditor2 : uScriptLogic
     private GameObject logic_uScriptCon_CompareGameObjects_B_626 = default(GameObject);
     private bool logic_uScriptCon_CompareGameObjects_CompareByTag_626 = (bool)false;
     /// <summary>
-    /// Both concatenate results start as "box", and the substring start below is 3. That start
-    /// equals the length of "box", so the substring skips exactly those three characters. For
-    /// example, "box12" yields "12".
+    /// Both concatenate results start as "box"; each run overwrites them before they are read.
     /// </summary>
     private string logic_uScriptAct_Concatenate_Result_635 = "box";
     private GameObject logic_uScriptAct_GetGameObjectsByTag_FirstGameObject_637 = default(GameObject);
@@ -731,18 +729,18 @@ public partial class UIEditor2 : uScriptLogic
     private UnityEngine.Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_648 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
     private string logic_uScriptAct_Concatenate_Result_650 = "box";
     /// <summary>
-    /// The start position of 3 assumes every name begins with the three-character prefix "box". A
-    /// name shorter than 3 characters gives a start past its end.
+    /// The name is kept from its start: a copy is named after its template plus "(Clone)", so
+    /// "Cono(Clone)" keeps its first 11 - 7 characters, "Cono", the template the load finds.
     /// </summary>
-    private int logic_uScriptAct_GetSubString_StartPos_654 = (int)3;
+    private int logic_uScriptAct_GetSubString_StartPos_654 = (int)0;
     private int logic_uScriptAct_GetSubString_StringLength_654 = (int)0;
     private string logic_uScriptAct_GetSubString_Result_654 = "";
     private int logic_uScriptAct_GetStringLength_IntValue_655 = (int)0;
     private float logic_uScriptAct_GetStringLength_FloatValue_655 = (float)0.0;
     private string logic_uScriptAct_GetStringLength_StringValue_655 = "";
     /// <summary>
-    /// Because of the 3-character prefix, the substring length is expected to come from the name
-    /// length minus 3. For example, a name of length 5 leaves a length of 2.
+    /// The substring length is the name length minus the 7 characters of "(Clone)" (B_656). For
+    /// example, "Rampa(Clone)", 12 characters, keeps 5.
     /// </summary>
     private int logic_uScriptAct_SubtractInt_A_656 = (int)0;
     private int logic_uScriptAct_SubtractInt_IntResult_656 = (int)0;

@@ -3,13 +3,18 @@ using UnityEngine;
 
 public partial class UIGame : uScriptLogic
 {
+   /// <summary>The finger holding each stick's knob, kept while it stays down, even off the stick.</summary>
+   private Dictionary<UnityEngine.RectTransform, int> stickFinger = new Dictionary<UnityEngine.RectTransform, int>();
+
    /// <summary>
    /// Where the knob of a stick is, in the stick's own rectangle units from its pivot. The knob
    /// follows the finger held on the stick, so this is the point under the first touch still down
-   /// inside the stick's rectangle, as seen through the UI camera the graph's other rectangle tests
-   /// use ("Camera"; none for an overlay canvas). With no finger on it the knob is at rest and the
-   /// offset is zero. It stands in for the GetPosition of the stick package the graph plugged (only
-   /// its `using` was left), reading the touches itself.
+   /// that is inside the stick's rectangle or that took the knob there and slid off (then the
+   /// offset passes the edge and the graph's clamp to ±1 holds it at full deflection), as seen
+   /// through the UI camera the graph's other rectangle tests use ("Camera"; none for an overlay
+   /// canvas). With no finger on it the knob is at rest and the offset is zero. It stands in for the
+   /// GetPosition of the stick package the graph plugged (only its `using` was left), reading the
+   /// touches itself.
    /// </summary>
    private UnityEngine.Vector2 GetPosition(UnityEngine.RectTransform trans)
    {
@@ -24,10 +29,13 @@ public partial class UIGame : uScriptLogic
          {
             continue;
          }
-         if (!UnityEngine.RectTransformUtility.RectangleContainsScreenPoint(trans, touch.position, cam))
+         int finger;
+         bool held = touch.phase != UnityEngine.TouchPhase.Began && stickFinger.TryGetValue(trans, out finger) && finger == touch.fingerId;
+         if (!held && !UnityEngine.RectTransformUtility.RectangleContainsScreenPoint(trans, touch.position, cam))
          {
             continue;
          }
+         stickFinger[trans] = touch.fingerId;
          UnityEngine.Vector3 point = new UnityEngine.Vector3(touch.position.x, touch.position.y, 0f);
          if (null != cam)
          {
@@ -40,6 +48,7 @@ public partial class UIGame : uScriptLogic
          UnityEngine.Vector3 local = trans.InverseTransformPoint(point);
          return new UnityEngine.Vector2(local.x, local.y);
       }
+      stickFinger.Remove(trans);
       return UnityEngine.Vector2.zero;
    }
 

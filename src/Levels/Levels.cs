@@ -11,6 +11,7 @@ public static partial class Levels
    public static readonly Dictionary<string, Action> Table = new Dictionary<string, Action>
    {
       { "MainMenu", MainMenu },
+      { "Editor", Editor },
       { "NivelHumo", NivelHumo },
       { "NivelNoche", NivelNoche },
       { "Demo", Demo },

@@ -18,6 +18,7 @@ public static partial class Levels
       Master( );
       GameObject mapa = Make( "Mapa", null, Vector3.zero );
       Make( "Suelo", null, new Vector3( 0, -0.5f, 0 ) ).AddComponent<BoxCollider>( ).size = new Vector3( 2000, 1, 2000 );
+      EditorTemplates( Make( "Plantillas", null, new Vector3( 5000, 0, 5000 ) ) );
       GameObject helicoptero = MakeHelicoptero( Make( "WaterLevel", null, Vector3.zero ) );
       Make( "CamaraB", null, new Vector3( 0, 1.3f, -15 ) ).AddComponent<Camera>( );
 
