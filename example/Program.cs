@@ -13,10 +13,12 @@ static class Program
 {
    static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
    static List<string> lastDrawn = new List<string>();
+   static ScreenOrientation lastOrientation;
 
    static void Main()
    {
       Player.Start(Levels.Table, "MainMenu");
+      lastOrientation = Screen.orientation;
       Run(1);
       string line;
       while (!Player.QuitRequested && (line = Console.ReadLine()) != null)
@@ -94,6 +96,7 @@ static class Program
    static void Run(int n)
    {
       for (int i = 0; i < n && !Player.QuitRequested; i++) Player.Frame();
+      if (Screen.orientation != lastOrientation) Console.WriteLine("[screen] orientation " + (lastOrientation = Screen.orientation));
       if (!Player.Drawn.SequenceEqual(lastDrawn))
       {
          lastDrawn = new List<string>(Player.Drawn);
@@ -125,7 +128,8 @@ static class Program
    static void Show(string name)
    {
       GameObject go = GameObject.Find(name);
-      if (go == null) go = UnityEngine.Object.FindObjectsOfType<Transform>().Select(t => t.gameObject).FirstOrDefault(g => g.name == name);
+      // An inactive object: a child of an active one.
+      if (go == null) go = UnityEngine.Object.FindObjectsOfType<Transform>().SelectMany(t => t.Cast<Transform>()).Select(t => t.gameObject).FirstOrDefault(g => g.name == name);
       if (go == null) { Console.WriteLine(name + ": not found"); return; }
       Transform t0 = go.transform;
       Console.WriteLine($"{name}: active {go.activeInHierarchy} position {t0.position} local {t0.localPosition} euler {t0.eulerAngles}");
