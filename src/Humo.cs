@@ -123,6 +123,12 @@ public class Humo : uScriptLogic
 	private bool logic_uScriptAct_SetBool_SetTrue_49 = true;
 	private bool logic_uScriptAct_SetBool_SetFalse_49 = true;
 	private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_4 = default(UnityEngine.GameObject);
+	/// <summary>
+	/// The master object whose uScript_Global (level start, Relay_In_12's capture) and uScript_Update
+	/// (each frame, Relay_In_45's restore or freeze) this graph listens to.
+	/// </summary>
+	private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_13 = default(UnityEngine.GameObject);
+	private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_44 = default(UnityEngine.GameObject);
 	private string event_UnityEngine_GameObject_EventName_4 = string.Empty;
 
    private bool property_ReproducirReplay_Detox_ScriptEditor_Parameter_ReproducirReplay_7 = (bool)false;
@@ -452,8 +458,43 @@ public class Humo : uScriptLogic
               listener.OnCustomEvent += Instance_OnCustomEvent_4;
         }
    }
+   /// <summary>
+   /// Attaches the level-start and per-frame handlers to uScript_MasterComponent.LatestMaster, once
+   /// (again after an OnDisable), adding the event components to the master when missing.
+   /// </summary>
    private void SyncEventListeners()
    {
+        if ( null == event_UnityEngine_GameObject_Instance_13 || m_RegisteredForEvents == false )
+        {
+           event_UnityEngine_GameObject_Instance_13 = uScript_MasterComponent.LatestMaster;
+           if ( null != event_UnityEngine_GameObject_Instance_13 )
+           {
+              uScript_Global component = event_UnityEngine_GameObject_Instance_13.GetComponent<uScript_Global>();
+              if ( null == component )
+                 component = event_UnityEngine_GameObject_Instance_13.AddComponent<uScript_Global>();
+              if ( null != component )
+              {
+                 component.uScriptStart += Instance_uScriptStart_13;
+                 component.uScriptLateStart += Instance_uScriptLateStart_13;
+              }
+           }
+        }
+        if ( null == event_UnityEngine_GameObject_Instance_44 || m_RegisteredForEvents == false )
+        {
+           event_UnityEngine_GameObject_Instance_44 = uScript_MasterComponent.LatestMaster;
+           if ( null != event_UnityEngine_GameObject_Instance_44 )
+           {
+              uScript_Update component = event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Update>();
+              if ( null == component )
+                 component = event_UnityEngine_GameObject_Instance_44.AddComponent<uScript_Update>();
+              if ( null != component )
+              {
+                 component.OnUpdate += Instance_OnUpdate_44;
+                 component.OnLateUpdate += Instance_OnLateUpdate_44;
+                 component.OnFixedUpdate += Instance_OnFixedUpdate_44;
+              }
+           }
+        }
    }
    /// <summary>
    /// Mirrors the subscription. OnDisable clears m_RegisteredForEvents afterwards, so the next
@@ -466,6 +507,25 @@ public class Humo : uScriptLogic
            uScript_CustomEvent listener = owner_Connection_1.GetComponent<uScript_CustomEvent>();
            if (null != listener )
               listener.OnCustomEvent -= Instance_OnCustomEvent_4;
+        }
+        if ( null != event_UnityEngine_GameObject_Instance_13 )
+        {
+           uScript_Global component = event_UnityEngine_GameObject_Instance_13.GetComponent<uScript_Global>();
+           if ( null != component )
+           {
+              component.uScriptStart -= Instance_uScriptStart_13;
+              component.uScriptLateStart -= Instance_uScriptLateStart_13;
+           }
+        }
+        if ( null != event_UnityEngine_GameObject_Instance_44 )
+        {
+           uScript_Update component = event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Update>();
+           if ( null != component )
+           {
+              component.OnUpdate -= Instance_OnUpdate_44;
+              component.OnLateUpdate -= Instance_OnLateUpdate_44;
+              component.OnFixedUpdate -= Instance_OnFixedUpdate_44;
+           }
         }
    }
    /// <summary>
@@ -549,6 +609,61 @@ public class Humo : uScriptLogic
    }
    
    
+   void Instance_uScriptStart_13(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_13();
+   }
+
+   void Instance_uScriptLateStart_13(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_13();
+   }
+
+   void Instance_OnUpdate_44(object o, System.EventArgs e)
+   {
+      Relay_OnUpdate_44();
+   }
+
+   void Instance_OnLateUpdate_44(object o, System.EventArgs e)
+   {
+      Relay_OnLateUpdate_44();
+   }
+
+   void Instance_OnFixedUpdate_44(object o, System.EventArgs e)
+   {
+      Relay_OnFixedUpdate_44();
+   }
+
+   /// <summary>
+   /// Level start: the emitter's own velocity and energies are kept (Relay_In_12) before anything
+   /// changes them.
+   /// </summary>
+   void Relay_uScriptStart_13()
+   {
+      Relay_In_12();
+   }
+
+   void Relay_uScriptLateStart_13()
+   {
+   }
+
+   /// <summary>
+   /// Every frame: once "PararReplay" has cleared the smoke, it follows the replay flag
+   /// (Relay_In_45).
+   /// </summary>
+   void Relay_OnUpdate_44()
+   {
+      Relay_In_45();
+   }
+
+   void Relay_OnLateUpdate_44()
+   {
+   }
+
+   void Relay_OnFixedUpdate_44()
+   {
+   }
+
    void Relay_OnCustomEvent_4()
    {
       local_0_System_String = event_UnityEngine_GameObject_EventName_4;

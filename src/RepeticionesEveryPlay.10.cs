@@ -544,11 +544,6 @@ public partial class RepeticionesEveryPlay : uScriptLogic
          local_291_UnityEngine_GameObject_previous = local_291_UnityEngine_GameObject;
       }
       tempList_295.Add( local_291_UnityEngine_GameObject );
-      if ( local_292_UnityEngine_GameObject_previous != local_292_UnityEngine_GameObject || !m_RegisteredForEvents )
-      {
-         local_292_UnityEngine_GameObject_previous = local_292_UnityEngine_GameObject;
-      }
-      tempList_295.Add( local_292_UnityEngine_GameObject );
       if ( local_293_UnityEngine_GameObject_previous != local_293_UnityEngine_GameObject || !m_RegisteredForEvents )
       {
          local_293_UnityEngine_GameObject_previous = local_293_UnityEngine_GameObject;
@@ -564,11 +559,6 @@ public partial class RepeticionesEveryPlay : uScriptLogic
          local_297_UnityEngine_GameObject_previous = local_297_UnityEngine_GameObject;
       }
       tempList_295.Add( local_297_UnityEngine_GameObject );
-      if ( local_345_UnityEngine_GameObject_previous != local_345_UnityEngine_GameObject || !m_RegisteredForEvents )
-      {
-         local_345_UnityEngine_GameObject_previous = local_345_UnityEngine_GameObject;
-      }
-      tempList_295.Add( local_345_UnityEngine_GameObject );
       if ( local_346_UnityEngine_GameObject_previous != local_346_UnityEngine_GameObject || !m_RegisteredForEvents )
       {
          local_346_UnityEngine_GameObject_previous = local_346_UnityEngine_GameObject;
@@ -585,7 +575,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// Level start: the end-of-flight buttons (ShareEveryplay, MenuPrincipal, Restart, ShowEveryplay, VerReplay) and both Everyplay record buttons are hidden until they apply.
+   /// Level start: ShareEveryplay, ShowEveryplay, VerReplay and both Everyplay record buttons are
+   /// hidden until they apply (Restart and MenuPrincipal stay: the HUD offers them during the flight).
    /// </summary>
    void Relay_Inactive_295()
    {
@@ -596,11 +587,6 @@ public partial class RepeticionesEveryPlay : uScriptLogic
          local_291_UnityEngine_GameObject_previous = local_291_UnityEngine_GameObject;
       }
       tempList_295.Add( local_291_UnityEngine_GameObject );
-      if ( local_292_UnityEngine_GameObject_previous != local_292_UnityEngine_GameObject || !m_RegisteredForEvents )
-      {
-         local_292_UnityEngine_GameObject_previous = local_292_UnityEngine_GameObject;
-      }
-      tempList_295.Add( local_292_UnityEngine_GameObject );
       if ( local_293_UnityEngine_GameObject_previous != local_293_UnityEngine_GameObject || !m_RegisteredForEvents )
       {
          local_293_UnityEngine_GameObject_previous = local_293_UnityEngine_GameObject;
@@ -616,11 +602,6 @@ public partial class RepeticionesEveryPlay : uScriptLogic
          local_297_UnityEngine_GameObject_previous = local_297_UnityEngine_GameObject;
       }
       tempList_295.Add( local_297_UnityEngine_GameObject );
-      if ( local_345_UnityEngine_GameObject_previous != local_345_UnityEngine_GameObject || !m_RegisteredForEvents )
-      {
-         local_345_UnityEngine_GameObject_previous = local_345_UnityEngine_GameObject;
-      }
-      tempList_295.Add( local_345_UnityEngine_GameObject );
       if ( local_346_UnityEngine_GameObject_previous != local_346_UnityEngine_GameObject || !m_RegisteredForEvents )
       {
          local_346_UnityEngine_GameObject_previous = local_346_UnityEngine_GameObject;
@@ -637,7 +618,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// 4 s after "PararReplay": Restart, ShowEveryplay, MenuPrincipal and VerReplay appear, then the music plays.
+   /// 4 s after "PararReplay": Restart, ShowEveryplay, MenuPrincipal and VerReplay appear, then the
+   /// music plays.
    /// </summary>
    void Relay_Active_348()
    {

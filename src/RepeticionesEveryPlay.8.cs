@@ -5,7 +5,8 @@ using UnityEngine;
 public partial class RepeticionesEveryPlay : uScriptLogic
 {
    /// <summary>
-   /// Flight start ("Start", from the HUD): RecStart is offered when recording is supported. The name is copied first: every handler on the parent hears every custom event.
+   /// Flight start ("Start", from the HUD): RecStart is offered when recording is supported. The name
+   /// is copied first: every handler on the parent hears every custom event.
    /// </summary>
    void Relay_OnCustomEvent_1()
    {
@@ -18,7 +19,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// Everyplay's ready-for-recording notice as a custom event: whether recording is supported is read again. The name is copied first: every handler on the parent hears every custom event.
+   /// Everyplay's ready-for-recording notice as a custom event: whether recording is supported is read
+   /// again. The name is copied first: every handler on the parent hears every custom event.
    /// </summary>
    void Relay_OnCustomEvent_12()
    {
@@ -31,7 +33,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// The ShowEveryplay button. The name is copied first: every handler on the parent hears every custom event.
+   /// The ShowEveryplay button. The name is copied first: every handler on the parent hears every
+   /// custom event.
    /// </summary>
    void Relay_OnCustomEvent_21()
    {
@@ -44,7 +47,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// The ShareEveryplay button. The name is copied first: every handler on the parent hears every custom event.
+   /// The ShareEveryplay button. The name is copied first: every handler on the parent hears every
+   /// custom event.
    /// </summary>
    void Relay_OnCustomEvent_27()
    {
@@ -57,7 +61,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// Flight start ("Start", from the HUD): the bodies to record are listed and recording begins. The name is copied first: every handler on the parent hears every custom event.
+   /// Flight start ("Start", from the HUD): the bodies to record are listed and recording begins. The
+   /// name is copied first: every handler on the parent hears every custom event.
    /// </summary>
    void Relay_OnCustomEvent_36()
    {
@@ -70,7 +75,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// "PararReplay" (sent after a crash): each body's last pose is kept and recording stops. The name is copied first: every handler on the parent hears every custom event.
+   /// "PararReplay" (sent after a crash): each body's last pose is kept and recording stops. The name
+   /// is copied first: every handler on the parent hears every custom event.
    /// </summary>
    void Relay_OnCustomEvent_70()
    {
@@ -83,7 +89,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// "PararReplay": 4 s later the end-of-flight buttons appear and the music plays. The name is copied first: every handler on the parent hears every custom event.
+   /// "PararReplay": 4 s later the end-of-flight buttons appear and the music plays. The name is
+   /// copied first: every handler on the parent hears every custom event.
    /// </summary>
    void Relay_OnCustomEvent_116()
    {
@@ -96,7 +103,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// The ReplayPrincipio button. The name is copied first: every handler on the parent hears every custom event.
+   /// The ReplayPrincipio button. The name is copied first: every handler on the parent hears every
+   /// custom event.
    /// </summary>
    void Relay_OnCustomEvent_126()
    {
@@ -135,7 +143,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// The ReplayFin button. The name is copied first: every handler on the parent hears every custom event.
+   /// The ReplayFin button. The name is copied first: every handler on the parent hears every custom
+   /// event.
    /// </summary>
    void Relay_OnCustomEvent_147()
    {
@@ -148,7 +157,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// The Atras button (closes the replay view). The name is copied first: every handler on the parent hears every custom event.
+   /// The Atras button (closes the replay view). The name is copied first: every handler on the parent
+   /// hears every custom event.
    /// </summary>
    void Relay_OnCustomEvent_207()
    {
@@ -161,7 +171,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// HandleReplay, the scrollbar's handle: taking it halts the playback. The name is copied first: every handler on the parent hears every custom event.
+   /// HandleReplay, the scrollbar's handle: taking it halts the playback. The name is copied first:
+   /// every handler on the parent hears every custom event.
    /// </summary>
    void Relay_OnCustomEvent_227()
    {
@@ -174,7 +185,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// The VerReplay button (opens the replay view). The name is copied first: every handler on the parent hears every custom event.
+   /// The VerReplay button (opens the replay view). The name is copied first: every handler on the
+   /// parent hears every custom event.
    /// </summary>
    void Relay_OnCustomEvent_231()
    {
@@ -187,7 +199,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// The RecStart button. The name is copied first: every handler on the parent hears every custom event.
+   /// The RecStart button. The name is copied first: every handler on the parent hears every custom
+   /// event.
    /// </summary>
    void Relay_OnCustomEvent_267()
    {
@@ -200,7 +213,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// The RecStop button. The name is copied first: every handler on the parent hears every custom event.
+   /// The RecStop button. The name is copied first: every handler on the parent hears every custom
+   /// event.
    /// </summary>
    void Relay_OnCustomEvent_274()
    {

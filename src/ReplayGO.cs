@@ -8,6 +8,9 @@ using Object = UnityEngine.Object;
 /// Replay, check the Rigidbody, capture the pose, attach ReplayGO_Component, store the start pose
 /// and key index, then add the object to the shared list. Padding runs Relay_In_79 to Relay_In_33
 /// and puts start-pose entries at the front of the recorded lists.
+/// Both start from a "PosicionesReplay" custom event heard on the object this graph runs on
+/// (Relay_OnCustomEvent_21 to Relay_True_81): the event's sender is registered (local_TriggeredBy),
+/// and this object's own lists are padded up to its IndexInicial.
 /// </summary>
 [FriendlyNameAttribute("Untitled", "")]
 [NodePath("Graphs")]
@@ -532,9 +535,16 @@ RegisterForUnityHooks();
 
     private void Relay_OnCustomEvent_21()
     {
-// Only the name is stored here; the comparison with "PosicionesReplay" is done in Relay_In_24. If
-// another event arrives before that comparison runs, its name replaces this one.
+// The name is stored for the comparison with "PosicionesReplay" in Relay_In_24, and the sender is
+// the object that registration (Relay_In_44) looks at: an object without a ReplayGO_Component that
+// sends the event joins the recording. Every custom event that reaches this object passes here.
 local_23_System_String = (string) event_UnityEngine_GameObject_EventName_21;
+local_TriggeredBy_UnityEngine_GameObject = (UnityEngine.GameObject) event_UnityEngine_GameObject_Sender_21;
+if (local_TriggeredBy_UnityEngine_GameObject_previous != local_TriggeredBy_UnityEngine_GameObject || false == m_RegisteredForEvents)
+{
+    local_TriggeredBy_UnityEngine_GameObject_previous = local_TriggeredBy_UnityEngine_GameObject;
+}
+Relay_In_24();
     }
     
     #endregion
@@ -687,6 +697,11 @@ local_23_System_String = (string) event_UnityEngine_GameObject_EventName_21;
         // plus one; 2 becomes 3. This is the only place local_IndexActual changes.
         logic_uScriptAct_AddInt_uScriptAct_AddInt_33.In(logic_uScriptAct_AddInt_A_33, logic_uScriptAct_AddInt_B_33, out logic_uScriptAct_AddInt_IntResult_33, out logic_uScriptAct_AddInt_FloatResult_33);
         local_IndexActual_System_Int32 = (System.Int32) logic_uScriptAct_AddInt_IntResult_33;
+        // Back to the latch check for the next entry, until Relay_In_25 finds the counter at
+        // IndexInicial. One "PosicionesReplay" therefore pads the whole start, and a second one
+        // adds nothing.
+        if (true == logic_uScriptAct_AddInt_uScriptAct_AddInt_33.Out)
+        {Relay_In_79(); }
     }
     
     #endregion
@@ -887,6 +902,10 @@ local_23_System_String = (string) event_UnityEngine_GameObject_EventName_21;
     /// Starts a rebuild. A one-element list of PosicionInicial is sized to IndexInicial and the
     /// rotation list gets the same treatment. The existing recorded entries are then added to the
     /// temporaries, and each temporary is copied out through a SetList node.
+    /// Nothing starts this rebuild: the padding is the insert loop from Relay_In_79, which counts
+    /// what it inserted and so pads only once. Running both would pad twice, and
+    /// var_SetListSizeVector3 fills the entries it adds with zero, so this rebuild would put the
+    /// start pose in the first entry only.
     /// </summary>
     private void Relay_In_58()
     {
@@ -1099,13 +1118,17 @@ local_23_System_String = (string) event_UnityEngine_GameObject_EventName_21;
     UnityEngine.Vector3[] logic_veldaNo_SetListVector3_Value_75 = new UnityEngine.Vector3[]{};
     UnityEngine.Vector3[] logic_veldaNo_SetListVector3_Target_75 = new UnityEngine.Vector3[]{};
     bool logic_veldaNo_SetListVector3_Out_75 = true;
+    /// <summary>
+    /// Last rebuild step: the rebuilt rotation temporary becomes ListaRotaciones, as Relay_In_71
+    /// made the position temporary ListaPosiciones.
+    /// </summary>
     private void Relay_In_75()
     {
         List<UnityEngine.Vector3> ins69 = new List<UnityEngine.Vector3>();
         ins69.AddRange(local_ListaRotacionesTemporal_UnityEngine_Vector3Array);
         logic_veldaNo_SetListVector3_Value_75 = ins69.ToArray();
         logic_veldaNo_SetListVector3_veldaNo_SetListVector3_75.In(logic_veldaNo_SetListVector3_Value_75, out logic_veldaNo_SetListVector3_Target_75);
-        ListaPosiciones = (UnityEngine.Vector3[]) logic_veldaNo_SetListVector3_Target_75;
+        ListaRotaciones = (UnityEngine.Vector3[]) logic_veldaNo_SetListVector3_Target_75;
     }
     #endregion
     
@@ -1142,11 +1165,16 @@ local_23_System_String = (string) event_UnityEngine_GameObject_EventName_21;
     bool logic_uScriptAct_SetBool_Out_81 = true;
     bool logic_uScriptAct_SetBool_SetTrue_81 = true;
     bool logic_uScriptAct_SetBool_SetFalse_81 = true;
+    /// <summary>
+    /// "PosicionesReplay" heard: the latch is set, the sender is registered if it is new, and this
+    /// object's lists are padded.
+    /// </summary>
     private void Relay_True_81()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_81.True(out logic_uScriptAct_SetBool_Target_81);
         local_80_System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_81;
-        
+        if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_81.SetTrue)
+        {Relay_In_44(); Relay_In_79(); }
         
     }
     

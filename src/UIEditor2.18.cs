@@ -25,7 +25,8 @@ public partial class UIEditor2 : uScriptLogic
 
    /// <summary>
    /// The save loop is done (Relay_In_640): the path is joined in four steps, persistentDataPath
-   /// and "/" (835), local_833 (830), local_838 (836) and the name typed in SaveName (840).
+   /// and "/" (835), the folder part local_833 (830) and local_838 (836), both empty, and the name
+   /// typed in SaveName (840).
    /// </summary>
    void Relay_In_835()
    {
@@ -112,8 +113,8 @@ public partial class UIEditor2 : uScriptLogic
 
    /// <summary>
    /// At start, a saved name was read back (Relay_In_791): the path is joined the same way as the
-   /// save's, persistentDataPath and "/" (849), local_852 (851), local_844 (854) and the name now
-   /// in SaveName (847), into local_732, which Relay_ReadAllText_727 reads.
+   /// save's, persistentDataPath and "/" (849), the empty folder part local_852 (851) and local_844
+   /// (854), and the name now in SaveName (847), into local_732, which Relay_ReadAllText_727 reads.
    /// </summary>
    void Relay_In_849()
    {

@@ -8,8 +8,13 @@ using UnityEngine;
 [FriendlyNameAttribute("Magnitude (Vector3)","Returns the length of the vector.")]
 public class veldaNo_MagnitudeVector3 : uScriptLogic
 {
-	/// <summary>
-	/// The graph that places this node never fires its input, so it has no members of its own.
-	/// </summary>
 	public veldaNo_MagnitudeVector3(){}
+
+	public bool Out { get { return true; } }
+
+	public void In( [FriendlyNameAttribute("Vector3", "The vector to measure.")] Vector3 vector3,
+					[FriendlyNameAttribute("Result", "The length of the vector.")] out float result )
+	{
+		result = vector3.magnitude;
+	}
 }

@@ -9,7 +9,7 @@ static class Play
 {
    public static void Start(string level)
    {
-      Player.DataFolder = Path.Combine(Path.GetTempPath(), "heli-tests");
+      Player.DataFolder = Path.Combine(Path.GetTempPath(), "heli-tests-" + System.Environment.ProcessId);
       if (Directory.Exists(Player.DataFolder)) Directory.Delete(Player.DataFolder, true);
       Player.Output = s => { };
       Player.Start(Levels.Table, level);

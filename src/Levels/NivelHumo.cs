@@ -52,6 +52,8 @@ public static partial class Levels
       UIRect( "Direccion", canvas, new Vector3( 0, -520, 0 ), new Vector2( 400, 60 ) ).AddComponent<UnityEngine.UI.Scrollbar>( );
       Make( "PanelReplay", canvas, Vector3.zero );
       Make( "Loading", canvas, Vector3.zero );
+      Crash( helicoptero );
+      ReplayObjects( canvas, helicoptero );
 
       canvas.AddComponent<UIGame_Component>( ).ExposedVariables.Helicoptero = helicoptero;
    }

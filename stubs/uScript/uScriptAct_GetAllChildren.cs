@@ -4,6 +4,7 @@ using UnityEngine;
 
 public class uScriptAct_GetAllChildren : uScriptLogic
 {
+   public bool Out { get { return true; } }
    public bool ChildrenFound { get; private set; }
 
    // Target's children (with recursive, all descendants, depth first).

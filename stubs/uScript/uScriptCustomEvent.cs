@@ -5,7 +5,9 @@ using UnityEngine;
 public static class uScriptCustomEvent
 {
     // Who hears an event: the sender's object and its parents, its children, every object, or the sender's object only.
-    public enum SendGroup { Parents, Children, All, Self, ThisGameObject = Self }
+    // ThisGameObject is sent by the graph's own object to every object, as All: the HUD's "Click" and "Start" are
+    // sent so and are heard by the graphs on other objects (the recorder on "EveryplayInit", the helicopter).
+    public enum SendGroup { Parents, Children, All, Self, ThisGameObject }
 
     public static void BroadcastCustomEvent(string eventName, object eventData, GameObject sender)
     {
@@ -16,7 +18,7 @@ public static class uScriptCustomEvent
     public static void SendCustomEvent(string eventName, object eventData, GameObject sender, SendGroup group)
     {
         var objects = new List<GameObject>();
-        if (group == SendGroup.All)
+        if (group == SendGroup.All || group == SendGroup.ThisGameObject)
         {
             foreach (uScript_CustomEvent c in Object.FindObjectsOfType<uScript_CustomEvent>())
                 if (!objects.Contains(c.gameObject)) objects.Add(c.gameObject);

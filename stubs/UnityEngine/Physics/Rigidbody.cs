@@ -56,7 +56,7 @@ namespace UnityEngine
         public void ResetCenterOfMass() { comSet = false; }
         public Vector3 worldCenterOfMass => transform.TransformPoint(centerOfMass);
 
-        // Diagonal inertia (in the inertiaTensorRotation frame); by default a solid box around the colliders.
+        // Diagonal inertia (in the inertiaTensorRotation frame); by default a solid box around the colliders (triggers have no mass).
         public Vector3 inertiaTensor
         {
             get
@@ -156,7 +156,7 @@ namespace UnityEngine
             foreach (Component c in GetComponentsInChildren(typeof(Collider)))
             {
                 var col = (Collider)c;
-                if (col.attachedRigidbody != this) continue;
+                if (col.attachedRigidbody != this || col.isTrigger) continue;
                 foreach (Vector3 w in col.WorldCorners())
                 {
                     Vector3 l = transform.InverseTransformPoint(w);

@@ -1,0 +1,243 @@
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The replay: recording during the flight (RepeticionesEveryPlay, ReplayGO), the replay view after "PararReplay", the Everyplay buttons and the smoke (Humo).</summary>
+public class ReplayTests
+{
+   [Fact]
+   public void R1_EachRecordedBodyGetsOnePosePerFrameAndTheTimeListGrows()
+   {
+      Transform heli = Climbing();
+      int keys = Recorder.NumeroKeys;
+      Play.Seconds(0.5f);
+      Assert.Equal(keys + 25, Recorder.NumeroKeys);
+      Assert.Equal(Recorder.NumeroKeys, Recorder.ListaTiempos.Length);
+      Assert.Equal(Recorder.NumeroKeys, Heli.ListaPosiciones.Length);
+      Assert.Equal(Recorder.NumeroKeys, Heli.ListaRotaciones.Length);
+      Assert.Equal(heli.position, Heli.ListaPosiciones[Heli.ListaPosiciones.Length - 1]);
+      Assert.True(Quaternion.Angle(heli.rotation, Quaternion.Euler(Heli.ListaRotaciones[Heli.ListaRotaciones.Length - 1])) < 1);
+      Assert.Equal(Recorder.ListaTiempos[keys - 1] + 0.5f, Recorder.ListaTiempos[keys + 24], 3);
+   }
+
+   [Fact]
+   public void R2_PararReplayStopsRecordingAndFourSecondsLaterShowsTheEndOfFlightButtonsAndMusic()
+   {
+      Climbing();
+      PararReplay();
+      int keys = Recorder.NumeroKeys;
+      Play.Seconds(3.9f);
+      Assert.False(Recorder.Replay);
+      Assert.Equal(keys, Recorder.NumeroKeys);
+      Assert.Equal(keys, Heli.ListaPosiciones.Length);
+      Assert.Null(Play.Find("VerReplay"));
+      Assert.Null(Play.Find("ShowEveryplay"));
+      Assert.False(Play.Find("Musica").GetComponent<AudioSource>().isPlaying);
+      Play.Seconds(0.2f);
+      foreach (string button in new[] { "VerReplay", "Restart", "MenuPrincipal", "ShowEveryplay" })
+         Assert.NotNull(Play.Find(button));
+      Assert.True(Play.Find("Musica").GetComponent<AudioSource>().isPlaying);
+   }
+
+   [Fact]
+   public void R3_TheReplayViewScrubsPlaysStopsAndCloses()
+   {
+      Transform heli = Climbing();
+      PararReplay();
+      Vector3 final = heli.position;
+      Play.Seconds(4.1f);
+      Play.Tap("VerReplay");
+      Assert.NotNull(Play.Find("ReplayScrollbar"));
+      Assert.Null(Play.Find("MenuPrincipal"));
+      Assert.True(Recorder.ReproducirReplay);
+      Assert.True(heli.GetComponent<Rigidbody>().isKinematic);
+
+      Bar.value = 0.5f;
+      Assert.Equal(Pose(0.5f), heli.position);
+      Play.Tap("ReplayFin");
+      Assert.Equal(1, Bar.value);
+      Assert.Equal(Heli.ListaPosiciones[Recorder.NumeroKeys - 1], heli.position);
+      Play.Tap("ReplayPrincipio");
+      Assert.Equal(0, Bar.value);
+      Assert.Equal(Heli.ListaPosiciones[0], heli.position);
+
+      Play.Tap("Play");
+      Play.Seconds(0.5f);
+      float played = Bar.value;
+      Assert.True(played > 0.05f && played < 0.95f, "bar " + played);
+      Assert.Equal(Pose(played), heli.position);
+      Play.Tap("Stop");
+      float stopped = Bar.value;
+      Play.Seconds(0.5f);
+      Assert.Equal(stopped, Bar.value);
+      Play.Tap("Play");
+      Play.Seconds(Recorder.ListaTiempos[Recorder.NumeroKeys - 1] + 0.5f);
+      Assert.Equal(1, Bar.value);
+      Assert.Equal(Heli.ListaPosiciones[Recorder.NumeroKeys - 1], heli.position);
+
+      Bar.value = 0.3f;
+      Play.Tap("Atras");
+      Assert.Null(Play.Find("PanelReplay"));
+      Assert.NotNull(Play.Find("VerReplay"));
+      Assert.NotNull(Play.Find("MenuPrincipal"));
+      Assert.False(Recorder.ReproducirReplay);
+      Assert.False(heli.GetComponent<Rigidbody>().isKinematic);
+      Assert.True(Vector3.Distance(final, heli.position) < 0.5f, "back at " + heli.position + ", left at " + final);
+   }
+
+   [Theory]
+   [InlineData("NivelHumo", "Day Mode")]
+   [InlineData("NivelNoche", "Night Mode")]
+   public void R4_RecStartAndRecStopRecordWithTheLevelsModeShowAndShareOpenEveryplay(string level, string mode)
+   {
+      var log = new List<string>();
+      Play.Start(level);
+      Player.Output = log.Add;
+      Assert.Null(Play.Find("RecStart"));
+      Play.Tap("Start");
+      Assert.NotNull(Play.Find("RecStart"));
+      Assert.Null(Play.Find("RecStop"));
+      Play.Tap("RecStart");
+      Assert.True(Everyplay.IsRecording());
+      Assert.Contains("[Everyplay] SetMetadata level_name = " + mode, log);
+      Assert.Null(Play.Find("RecStart"));
+      Play.Tap("RecStop");
+      Assert.False(Everyplay.IsRecording());
+      Assert.NotNull(Play.Find("RecStart"));
+      Assert.Null(Play.Find("RecStop"));
+      Play.Tap("ShareEveryplay");
+      Assert.Equal("[Everyplay] ShowSharingModal", log[log.Count - 1]);
+      PararReplay();
+      Play.Seconds(4.1f);
+      Play.Tap("ShowEveryplay");
+      Assert.Equal("[Everyplay] Show", log[log.Count - 1]);
+   }
+
+   [Fact]
+   public void R5_ABodyThatJoinsLateIsRegisteredAndPaddedWithItsStartPose()
+   {
+      Transform heli = Climbing();
+      GameObject late = new GameObject("Late");
+      late.AddComponent<Rigidbody>().isKinematic = true;
+      late.transform.position = new Vector3(5, 6, 7);
+      late.transform.eulerAngles = new Vector3(0, 90, 0);
+      int joined = Recorder.NumeroKeysActual;
+      Send("PosicionesReplay", late, uScriptCustomEvent.SendGroup.All);
+      ReplayGO_Component body = late.GetComponent<ReplayGO_Component>();
+      Assert.NotNull(body);
+      Assert.Equal(joined, body.IndexInicial);
+      Assert.Equal(new Vector3(5, 6, 7), body.PosicionInicial);
+      Assert.Contains(late, Recorder.ListaActualObjetos);
+
+      late.transform.position = new Vector3(8, 6, 7);
+      Play.Seconds(0.4f);
+      Assert.Equal(Recorder.NumeroKeys - joined, body.ListaPosiciones.Length);
+      Send("PosicionesReplay", late, uScriptCustomEvent.SendGroup.Self);
+      Send("PosicionesReplay", late, uScriptCustomEvent.SendGroup.Self);
+      Assert.Equal(Recorder.NumeroKeys, body.ListaPosiciones.Length);
+      Assert.Equal(Recorder.NumeroKeys, body.ListaRotaciones.Length);
+      for (int i = 0; i < joined; i++)
+      {
+         Assert.Equal(new Vector3(5, 6, 7), body.ListaPosiciones[i]);
+         Assert.Equal(body.RotacionInicial, body.ListaRotaciones[i]);
+      }
+      Assert.Equal(new Vector3(8, 6, 7), body.ListaPosiciones[joined]);
+      Assert.Equal(Recorder.NumeroKeys, Heli.ListaPosiciones.Length);
+   }
+
+   [Fact]
+   public void R6_SmokeIsClearedOnPararReplayThenFrozenOrRestoredByTheReplayFlag()
+   {
+      Climbing();
+      ParticleEmitter smoke = Play.Find("Humo").GetComponent<ParticleEmitter>();
+      Assert.True(smoke.emit && smoke.enabled);
+      PararReplay();
+      Player.Frame();
+      Assert.False(smoke.emit || smoke.enabled);
+      Assert.Equal(Vector3.zero, smoke.localVelocity);
+      Assert.Equal(999999, smoke.minEnergy);
+      Play.Seconds(4.1f);
+      Play.Tap("VerReplay");
+      Assert.True(smoke.emit && smoke.enabled);
+      Assert.Equal(new Vector3(0, 2, 0), smoke.localVelocity);
+      Assert.Equal(4, smoke.minEnergy);
+      Assert.Equal(6, smoke.maxEnergy);
+      Play.Tap("Atras");
+      Assert.False(smoke.emit || smoke.enabled);
+   }
+
+   [Theory]
+   [InlineData(0.5f)]
+   [InlineData(0.25f)]
+   [InlineData(0.8f)]
+   public void TheBarPicksKeyValueTimesKeyCountMinusOneAndTheEndsPickTheFirstAndLastKey(float value)
+   {
+      Transform heli = Climbing();
+      PararReplay();
+      Play.Seconds(4.1f);
+      Play.Tap("VerReplay");
+      int keys = Recorder.NumeroKeys;
+      Bar.value = value;
+      Assert.Equal(Heli.ListaPosiciones[(int)(value * keys) - 1], heli.position);
+      Assert.Equal(Heli.ListaRotaciones[(int)(value * keys) - 1], heli.eulerAngles);
+      Bar.value = 0;
+      Assert.Equal(Heli.ListaPosiciones[0], heli.position);
+      Bar.value = 1;
+      Assert.Equal(Heli.ListaPosiciones[keys - 1], heli.position);
+   }
+
+   [Fact]
+   public void ACrashPartIsAwayBeforeItsFirstKeyAndReadFromItThen()
+   {
+      Transform heli = Climbing();
+      GameObject part = new GameObject("Part");
+      part.AddComponent<Rigidbody>().isKinematic = true;
+      part.transform.position = new Vector3(1, 2, 3);
+      Send("PosicionesReplay", part, uScriptCustomEvent.SendGroup.All);
+      int start = part.GetComponent<ReplayGO_Component>().IndexInicial;
+      Recorder.ListaObjetosCrash = new[] { part };
+      for (int i = 0; i < 20; i++)
+      {
+         part.transform.position = new Vector3(i, 2, 3);
+         Player.Frame();
+      }
+      PararReplay();
+      Play.Seconds(4.1f);
+      Play.Tap("VerReplay");
+      int keys = Recorder.NumeroKeys;
+      Bar.value = (start - 1f) / keys;
+      Assert.Equal(new Vector3(20000, 0, 0), part.transform.position);
+      Assert.Equal(Heli.ListaPosiciones[start - 2], heli.position);
+      Bar.value = (start + 6f) / keys;
+      Assert.Equal(new Vector3(5, 2, 3), part.transform.position);
+      Assert.Equal(Heli.ListaPosiciones[start + 5], heli.position);
+   }
+
+   static RepeticionesEveryPlay Recorder => Play.Find("EveryplayInit").GetComponent<RepeticionesEveryPlay_Component>().ExposedVariables;
+   static ReplayGO_Component Heli => Play.Find("Helicoptero").GetComponent<ReplayGO_Component>();
+   static UnityEngine.UI.Scrollbar Bar => Play.Find("ReplayScrollbar").GetComponent<UnityEngine.UI.Scrollbar>();
+
+   /// <summary>The helicopter's recorded position for a bar value: the key value × key count − 1 (at least the first).</summary>
+   static Vector3 Pose(float value) => Heli.ListaPosiciones[Mathf.Max(0, (int)(value * Recorder.NumeroKeys) - 1)];
+
+   /// <summary>The flight level, the flight started, the engine run up and the helicopter climbing for a second.</summary>
+   static Transform Climbing()
+   {
+      Play.Start("NivelHumo");
+      Play.Tap("Start");
+      Play.Seconds(2.2f);
+      Transform knob = Play.Find("StickIzq").transform;
+      Vector3 s = Play.Find("Camera").GetComponent<Camera>().WorldToScreenPoint(knob.TransformPoint(new Vector3(0, 40, 0)));
+      Player.SetTouches(new Touch(0, new Vector2(s.x, s.y), TouchPhase.Began));
+      Play.Seconds(1);
+      Player.SetTouches();
+      Player.Frame();
+      return Play.Find("Helicoptero").transform;
+   }
+
+   /// <summary>The crash's "PararReplay", as the helicopter graph sends it (to every object, from the helicopter).</summary>
+   static void PararReplay() => Send("PararReplay", Play.Find("Helicoptero"), uScriptCustomEvent.SendGroup.All);
+
+   static void Send(string name, GameObject sender, uScriptCustomEvent.SendGroup group) => uScriptCustomEvent.SendCustomEvent(name, null, sender, group);
+}
