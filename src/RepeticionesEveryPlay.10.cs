@@ -66,11 +66,17 @@ public partial class RepeticionesEveryPlay : uScriptLogic
       tempList_178.Add( local_347_UnityEngine_GameObject );
       logic_veldaNo_SetActive_Target_178 = tempList_178.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_178.Active( logic_veldaNo_SetActive_Target_178, logic_veldaNo_SetActive_ApplyToChildren_178 );
+      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_178.Out;
+      if ( true == test_0 )
+      {
+         Relay_In_152();
+      }
       
    }
 
    /// <summary>
-   /// Replay view: the sticks and CamaraB hide.
+   /// Replay view: the sticks and CamaraB hide, and the bar goes to its end (Relay_In_152): the view
+   /// opens on the last key, the scene as the recording left it.
    /// </summary>
    void Relay_Inactive_178()
    {
@@ -93,6 +99,11 @@ public partial class RepeticionesEveryPlay : uScriptLogic
       tempList_178.Add( local_347_UnityEngine_GameObject );
       logic_veldaNo_SetActive_Target_178 = tempList_178.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_178.Inactive( logic_veldaNo_SetActive_Target_178, logic_veldaNo_SetActive_ApplyToChildren_178 );
+      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_178.Out;
+      if ( true == test_0 )
+      {
+         Relay_In_152();
+      }
       
    }
 

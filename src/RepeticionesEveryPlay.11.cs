@@ -120,9 +120,9 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// Walks ListaActualObjetos; each body in turn is ObjetoActual. Bodies recorded from the first
-   /// key take the pose at IndexActualReplay; crash parts are left to the walk over
-   /// ListaObjetosCrash (Relay_Reset_302).
+   /// Walks ListaActualObjetos, the recorded bodies; each in turn is ObjetoActual. Bodies recorded
+   /// from the first key take the pose at IndexActualReplay; crash parts (in ListaObjetosCrash) are
+   /// read from their own first key (Relay_In_299).
    /// </summary>
    void Relay_Reset_99()
    {
@@ -140,10 +140,6 @@ public partial class RepeticionesEveryPlay : uScriptLogic
       }
       bool test_0 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_99.Done;
       bool test_1 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_99.Iteration;
-      if ( true == test_0 )
-      {
-         Relay_Reset_302();
-      }
       if ( true == test_1 )
       {
          Relay_In_331();
@@ -167,10 +163,6 @@ public partial class RepeticionesEveryPlay : uScriptLogic
       }
       bool test_0 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_99.Done;
       bool test_1 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_99.Iteration;
-      if ( true == test_0 )
-      {
-         Relay_Reset_302();
-      }
       if ( true == test_1 )
       {
          Relay_In_331();
@@ -179,7 +171,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// Is ObjetoActual one of the crash parts?
+   /// Is ObjetoActual one of the crash parts? Crash parts that were never recorded are not in the
+   /// walk, so their lists (empty) are never read.
    /// </summary>
    void Relay_In_331()
    {
@@ -203,7 +196,7 @@ public partial class RepeticionesEveryPlay : uScriptLogic
       bool test_1 = logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_331.NotInList;
       if ( true == test_0 )
       {
-         Relay_In_99();
+         Relay_In_299();
       }
       if ( true == test_1 )
       {
@@ -256,54 +249,9 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// Walks ListaObjetosCrash. A part's lists start at its IndexInicial (the key of the crash), so
-   /// before that key it is put away at local_314 and from it on it takes the pose at
-   /// IndexActualReplay − IndexInicial.
+   /// A crash part's lists start at its IndexInicial (the key of the crash), so before that key it
+   /// is put away at local_314 and from it on it takes the pose at IndexActualReplay − IndexInicial.
    /// </summary>
-   void Relay_Reset_302()
-   {
-      
-      {
-         List<UnityEngine.GameObject> properties = new List<UnityEngine.GameObject>();
-         properties.AddRange( ListaObjetosCrash );
-         logic_uScriptAct_ForEachListGameObject_GameObjectList_302 = properties.ToArray();
-      }
-      logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_302.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_302, out logic_uScriptAct_ForEachListGameObject_go_302, out logic_uScriptAct_ForEachListGameObject_currentIndex_302 );
-      local_ObjetoActual_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_302;
-      if ( local_ObjetoActual_UnityEngine_GameObject_previous != local_ObjetoActual_UnityEngine_GameObject || !m_RegisteredForEvents )
-      {
-         local_ObjetoActual_UnityEngine_GameObject_previous = local_ObjetoActual_UnityEngine_GameObject;
-      }
-      bool test_0 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_302.Iteration;
-      if ( true == test_0 )
-      {
-         Relay_In_299();
-      }
-      
-   }
-
-   void Relay_In_302()
-   {
-      
-      {
-         List<UnityEngine.GameObject> properties = new List<UnityEngine.GameObject>();
-         properties.AddRange( ListaObjetosCrash );
-         logic_uScriptAct_ForEachListGameObject_GameObjectList_302 = properties.ToArray();
-      }
-      logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_302.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_302, out logic_uScriptAct_ForEachListGameObject_go_302, out logic_uScriptAct_ForEachListGameObject_currentIndex_302 );
-      local_ObjetoActual_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_302;
-      if ( local_ObjetoActual_UnityEngine_GameObject_previous != local_ObjetoActual_UnityEngine_GameObject || !m_RegisteredForEvents )
-      {
-         local_ObjetoActual_UnityEngine_GameObject_previous = local_ObjetoActual_UnityEngine_GameObject;
-      }
-      bool test_0 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_302.Iteration;
-      if ( true == test_0 )
-      {
-         Relay_In_299();
-      }
-      
-   }
-
    void Relay_In_299()
    {
       
@@ -375,7 +323,7 @@ public partial class RepeticionesEveryPlay : uScriptLogic
       }
       if ( true == test_1 )
       {
-         Relay_In_302();
+         Relay_In_99();
       }
       
    }
@@ -394,7 +342,7 @@ public partial class RepeticionesEveryPlay : uScriptLogic
       bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_329.Out;
       if ( true == test_0 )
       {
-         Relay_In_302();
+         Relay_In_99();
       }
       
    }
@@ -453,7 +401,7 @@ public partial class RepeticionesEveryPlay : uScriptLogic
       bool test_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_311.Out;
       if ( true == test_0 )
       {
-         Relay_In_302();
+         Relay_In_99();
       }
       
    }
@@ -473,7 +421,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// ReplayFin: the bar to 1 (Value_152), which scrubs to the last key.
+   /// ReplayFin (and the end of VerReplay and Atras): the bar to 1 (Value_152), which scrubs to the
+   /// last key.
    /// </summary>
    void Relay_In_152()
    {
@@ -713,8 +662,8 @@ public partial class RepeticionesEveryPlay : uScriptLogic
    }
 
    /// <summary>
-   /// ReproducirReplay on (the smoke follows it), then the panel shows and the flight's buttons,
-   /// sticks and CamaraB hide.
+   /// ReproducirReplay on (the smoke follows it), then the panel shows, the flight's buttons,
+   /// sticks and CamaraB hide, and the bar goes to the last key.
    /// </summary>
    void Relay_True_250()
    {

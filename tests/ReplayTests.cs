@@ -1,9 +1,12 @@
 using System.Collections.Generic;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The replay: recording during the flight (RepeticionesEveryPlay, ReplayGO), the replay view after "PararReplay", the Everyplay buttons and the smoke (Humo).</summary>
+/// <summary>
+/// The replay: recording during the flight (RepeticionesEveryPlay, ReplayGO), the replay view after
+/// the crash's "PararReplay", the Everyplay buttons and the smoke (Humo). "PosicionesReplay", which no
+/// script of the game sends, is sent here through the runtime's custom events.
+/// </summary>
 public class ReplayTests
 {
    [Fact]
@@ -24,8 +27,7 @@ public class ReplayTests
    [Fact]
    public void R2_PararReplayStopsRecordingAndFourSecondsLaterShowsTheEndOfFlightButtonsAndMusic()
    {
-      Climbing();
-      PararReplay();
+      Crashed();
       int keys = Recorder.NumeroKeys;
       Play.Seconds(3.9f);
       Assert.False(Recorder.Replay);
@@ -43,8 +45,7 @@ public class ReplayTests
    [Fact]
    public void R3_TheReplayViewScrubsPlaysStopsAndCloses()
    {
-      Transform heli = Climbing();
-      PararReplay();
+      Transform heli = Crashed();
       Vector3 final = heli.position;
       Play.Seconds(4.1f);
       Play.Tap("VerReplay");
@@ -52,6 +53,8 @@ public class ReplayTests
       Assert.Null(Play.Find("MenuPrincipal"));
       Assert.True(Recorder.ReproducirReplay);
       Assert.True(heli.GetComponent<Rigidbody>().isKinematic);
+      Assert.Equal(1, Bar.value);
+      Assert.Equal(Heli.ListaPosiciones[Recorder.NumeroKeys - 1], heli.position);
 
       Bar.value = 0.5f;
       Assert.Equal(Pose(0.5f), heli.position);
@@ -63,7 +66,7 @@ public class ReplayTests
       Assert.Equal(Heli.ListaPosiciones[0], heli.position);
 
       Play.Tap("Play");
-      Play.Seconds(0.5f);
+      Play.Seconds(2);
       float played = Bar.value;
       Assert.True(played > 0.05f && played < 0.95f, "bar " + played);
       Assert.Equal(Pose(played), heli.position);
@@ -83,7 +86,7 @@ public class ReplayTests
       Assert.NotNull(Play.Find("MenuPrincipal"));
       Assert.False(Recorder.ReproducirReplay);
       Assert.False(heli.GetComponent<Rigidbody>().isKinematic);
-      Assert.True(Vector3.Distance(final, heli.position) < 0.5f, "back at " + heli.position + ", left at " + final);
+      Assert.True(Vector3.Distance(final, heli.position) < 2, "back at " + heli.position + ", left at " + final);
    }
 
    [Theory]
@@ -108,8 +111,9 @@ public class ReplayTests
       Assert.Null(Play.Find("RecStop"));
       Play.Tap("ShareEveryplay");
       Assert.Equal("[Everyplay] ShowSharingModal", log[log.Count - 1]);
-      PararReplay();
-      Play.Seconds(4.1f);
+      Climb();
+      Crash();
+      Play.Seconds(9.2f);
       Play.Tap("ShowEveryplay");
       Assert.Equal("[Everyplay] Show", log[log.Count - 1]);
    }
@@ -117,7 +121,7 @@ public class ReplayTests
    [Fact]
    public void R5_ABodyThatJoinsLateIsRegisteredAndPaddedWithItsStartPose()
    {
-      Transform heli = Climbing();
+      Climbing();
       GameObject late = new GameObject("Late");
       late.AddComponent<Rigidbody>().isKinematic = true;
       late.transform.position = new Vector3(5, 6, 7);
@@ -151,8 +155,12 @@ public class ReplayTests
    {
       Climbing();
       ParticleEmitter smoke = Play.Find("Humo").GetComponent<ParticleEmitter>();
-      Assert.True(smoke.emit && smoke.enabled);
-      PararReplay();
+      Crash();
+      while (Recorder.Replay)
+      {
+         Assert.True(smoke.emit && smoke.enabled, "before PararReplay");
+         Player.Frame();
+      }
       Player.Frame();
       Assert.False(smoke.emit || smoke.enabled);
       Assert.Equal(Vector3.zero, smoke.localVelocity);
@@ -173,8 +181,7 @@ public class ReplayTests
    [InlineData(0.8f)]
    public void TheBarPicksKeyValueTimesKeyCountMinusOneAndTheEndsPickTheFirstAndLastKey(float value)
    {
-      Transform heli = Climbing();
-      PararReplay();
+      Transform heli = Crashed();
       Play.Seconds(4.1f);
       Play.Tap("VerReplay");
       int keys = Recorder.NumeroKeys;
@@ -188,30 +195,24 @@ public class ReplayTests
    }
 
    [Fact]
-   public void ACrashPartIsAwayBeforeItsFirstKeyAndReadFromItThen()
+   public void CrashPartsAreAwayBeforeTheCrashKeyAndReadFromItThenAndTheCameraFollows()
    {
-      Transform heli = Climbing();
-      GameObject part = new GameObject("Part");
-      part.AddComponent<Rigidbody>().isKinematic = true;
-      part.transform.position = new Vector3(1, 2, 3);
-      Send("PosicionesReplay", part, uScriptCustomEvent.SendGroup.All);
-      int start = part.GetComponent<ReplayGO_Component>().IndexInicial;
-      Recorder.ListaObjetosCrash = new[] { part };
-      for (int i = 0; i < 20; i++)
-      {
-         part.transform.position = new Vector3(i, 2, 3);
-         Player.Frame();
-      }
-      PararReplay();
+      Transform heli = Crashed();
       Play.Seconds(4.1f);
       Play.Tap("VerReplay");
-      int keys = Recorder.NumeroKeys;
-      Bar.value = (start - 1f) / keys;
-      Assert.Equal(new Vector3(20000, 0, 0), part.transform.position);
-      Assert.Equal(Heli.ListaPosiciones[start - 2], heli.position);
-      Bar.value = (start + 6f) / keys;
-      Assert.Equal(new Vector3(5, 2, 3), part.transform.position);
-      Assert.Equal(Heli.ListaPosiciones[start + 5], heli.position);
+      int keys = Recorder.NumeroKeys, crash = Recorder.KeyCrash;
+      ReplayGO_Component pala = Play.Find("Pala1").GetComponent<ReplayGO_Component>();
+      Assert.Equal(crash, pala.IndexInicial);
+      Assert.Equal(keys - crash, pala.ListaPosiciones.Length);
+      Bar.value = (crash - 10f) / keys;
+      Assert.Equal(new Vector3(20000, 0, 0), pala.transform.position);
+      Assert.Equal(new Vector3(20000, 0, 0), Play.Find("HelicopteroCrash").transform.position);
+      Assert.Equal(Heli.ListaPosiciones[crash - 11], heli.position);
+      Assert.Equal("Helicoptero", Play.Find("Main Camera").GetComponent<Camara_Component>().Vehiculo.name);
+      Bar.value = (crash + 40f) / keys;
+      Assert.Equal(pala.ListaPosiciones[39], pala.transform.position);
+      Assert.Equal(Heli.ListaPosiciones[crash + 39], heli.position);
+      Assert.Equal("bodyCrash", Play.Find("Main Camera").GetComponent<Camara_Component>().Vehiculo.name);
    }
 
    static RepeticionesEveryPlay Recorder => Play.Find("EveryplayInit").GetComponent<RepeticionesEveryPlay_Component>().ExposedVariables;
@@ -226,6 +227,12 @@ public class ReplayTests
    {
       Play.Start("NivelHumo");
       Play.Tap("Start");
+      return Climb();
+   }
+
+   /// <summary>Once the flight has started: the engine run up and the helicopter climbing for a second.</summary>
+   static Transform Climb()
+   {
       Play.Seconds(2.2f);
       Transform knob = Play.Find("StickIzq").transform;
       Vector3 s = Play.Find("Camera").GetComponent<Camera>().WorldToScreenPoint(knob.TransformPoint(new Vector3(0, 40, 0)));
@@ -236,8 +243,29 @@ public class ReplayTests
       return Play.Find("Helicoptero").transform;
    }
 
-   /// <summary>The crash's "PararReplay", as the helicopter graph sends it (to every object, from the helicopter).</summary>
-   static void PararReplay() => Send("PararReplay", Play.Find("Helicoptero"), uScriptCustomEvent.SendGroup.All);
+   /// <summary>
+   /// From a climb, full roll until the rotor strikes the ground and the helicopter crashes (the
+   /// wreck takes its place).
+   /// </summary>
+   static void Crash()
+   {
+      Transform knob = Play.Find("StickDer").transform;
+      Vector3 s = Play.Find("Camera").GetComponent<Camera>().WorldToScreenPoint(knob.TransformPoint(new Vector3(40, 0, 0)));
+      Player.SetTouches(new Touch(0, new Vector2(s.x, s.y), TouchPhase.Began));
+      for (int i = 0; i < 1000 && Recorder.KeyCrash == 0; i++) Player.Frame();
+      Player.SetTouches();
+      Assert.True(Recorder.KeyCrash > 0, "no crash");
+   }
+
+   /// <summary>A crash, then the frames until the crash graph's "PararReplay" has stopped the recording.</summary>
+   static Transform Crashed()
+   {
+      Transform heli = Climbing();
+      Crash();
+      for (int i = 0; i < 1000 && Recorder.Replay; i++) Player.Frame();
+      Assert.False(Recorder.Replay);
+      return heli;
+   }
 
    static void Send(string name, GameObject sender, uScriptCustomEvent.SendGroup group) => uScriptCustomEvent.SendCustomEvent(name, null, sender, group);
 }

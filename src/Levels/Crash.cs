@@ -9,8 +9,8 @@ public static partial class Levels
    /// "Helice", "Rotor", "PataIzquierda" and "PataDerecha" (those the flight layout made are kept)
    /// and the Helicoptero graph; the wreck "HelicopteroCrash" far away, with "bodyCrash" (the impact
    /// sounds' graph), "bodynormales" and the rotor parts under "HeliceCrash", every part kinematic
-   /// and jointed to the wreck until a crash frees it; "Sonidos" with the impact sounds; and
-   /// "EveryplayInit" if the level has none yet.
+   /// and jointed to the wreck until a crash frees it; "Sonidos" with the impact sounds (silent
+   /// until an impact plays one); and "EveryplayInit" if the level has none yet.
    /// </summary>
    static void Crash( GameObject helicoptero )
    {
@@ -29,6 +29,7 @@ public static partial class Levels
 
       GameObject sonidos = Make( "Sonidos", null, Vector3.zero );
       GameObject[] impactos = { Sound( "Impacto1", sonidos, 1, false ), Sound( "Impacto2", sonidos, 1, false ), Sound( "Impacto3", sonidos, 1, false ) };
+      foreach ( GameObject impacto in impactos ) impacto.GetComponent<AudioSource>( ).playOnAwake = false;
 
       GameObject wreck = Make( "HelicopteroCrash", null, new Vector3( -20000, 0, -20000 ) );
       Rigidbody wreckBody = CrashBody( wreck, new Vector3( 2, 2, 8 ), null );

@@ -39,7 +39,6 @@ public static partial class Levels
       Make( "StickThrottleYaw", canvas, new Vector3( 750, -150, 0 ) );
       Sound( "Musica", null, 60, true ).GetComponent<AudioSource>( ).playOnAwake = false;
 
-      if ( GameObject.Find( "bodyCrash" ) == null ) Make( "bodyCrash", null, new Vector3( -20000, 0, -20000 ) ); // TEMP until Crash() is called
       Smoke( "Humo", new Vector3( 40, 0, 60 ) );
       Smoke( "Humo2", new Vector3( -70, 0, 120 ) );
    }
