@@ -99,8 +99,8 @@ static class Program
       if (Screen.orientation != lastOrientation) Console.WriteLine("[screen] orientation " + (lastOrientation = Screen.orientation));
       if (!Player.Drawn.SequenceEqual(lastDrawn))
       {
+         foreach (string d in Player.Drawn.Except(lastDrawn)) Console.WriteLine("[gui] " + d);
          lastDrawn = new List<string>(Player.Drawn);
-         foreach (string d in lastDrawn) Console.WriteLine("[gui] " + d);
       }
    }
 
