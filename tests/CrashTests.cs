@@ -72,6 +72,10 @@ public class CrashTests
       Player.Frame();
       Assert.All(Rotor, part => Assert.Null(part.GetComponent<FixedJoint>())); // they come loose
       Assert.InRange(SecondsUntil(stopped) - crash.Time, 4.9f, 5.1f);
+      // The engine sounds ramp down and stop, and the controller goes off.
+      Play.Seconds(5);
+      Assert.False(Play.Find("EngineIdle").GetComponent<AudioSource>().isPlaying);
+      Assert.False(Play.Find("Helicoptero").GetComponent<ChopperController>().enabled);
    }
 
    [Fact]

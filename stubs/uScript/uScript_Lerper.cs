@@ -56,8 +56,10 @@ public class uScript_Lerper
         elapsed = duration;
         if (loopType == LoopType.Loop || loopType == LoopType.PingPong)
         {
+            // loopCount cycles, one when 0 or less; a PingPong cycle is there and back (the legs
+            // "from start to end and back" that the helicopter graph's comment describes), then Finished.
             loopsDone++;
-            if (loopCount < 0 || loopsDone < loopCount)
+            if (loopsDone < (loopType == LoopType.PingPong ? 2 : 1) * Mathf.Max(loopCount, 1))
             {
                 if (loopDelay > 0f) waitLeft = loopDelay; else NextLeg();
                 return false;
