@@ -14,6 +14,7 @@ static class Program
    static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
    static List<string> lastDrawn = new List<string>();
    static ScreenOrientation lastOrientation;
+   static readonly SortedDictionary<int, Touch> fingers = new SortedDictionary<int, Touch>();
 
    static void Main()
    {
@@ -48,10 +49,15 @@ static class Program
             Run(1);
             break;
          case "touch":
-            TouchPhase phase = (TouchPhase)Enum.Parse(typeof(TouchPhase), w[3], true);
-            Player.SetTouches(new Touch(w.Length > 4 ? int.Parse(w[4]) : 0, new Vector2(F(w[1]), F(w[2])), phase));
+            Finger(w.Length > 4 ? int.Parse(w[4]) : 0, new Vector2(F(w[1]), F(w[2])), (TouchPhase)Enum.Parse(typeof(TouchPhase), w[3], true));
+            break;
+         case "press":
+            GameObject.Find(w[1]).GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
             Run(1);
-            if (phase == TouchPhase.Ended || phase == TouchPhase.Canceled) Player.SetTouches();
+            break;
+         case "scroll":
+            GameObject.Find(w[1]).GetComponent<UnityEngine.UI.Scrollbar>().value = F(w[2]);
+            Run(1);
             break;
          case "mouse":
             Player.SetMouse(F(w[1]), F(w[2]));
@@ -88,9 +94,32 @@ static class Program
             Player.QuitRequested = true;
             break;
          default:
-            Console.WriteLine("commands: tap NAME | touch X Y began|moved|stationary|ended [FINGER] | mouse X Y [down|up] | key NAME down|up | axis NAME VALUE | device ORIENTATION | frames N | text NAME VALUE | show NAME | level NAME | quit");
+            Console.WriteLine("commands: tap NAME | touch X Y began|moved|stationary|ended [FINGER] | press NAME | scroll NAME VALUE | mouse X Y [down|up] | key NAME down|up | axis NAME VALUE | device ORIENTATION | frames N | text NAME VALUE | show NAME | level NAME | quit");
             break;
       }
+   }
+
+   /// <summary>
+   /// One finger of the touch screen: it takes this phase for one frame, the other fingers down
+   /// stay where they are; then it rests (stationary) until its next command, or lifts (ended).
+   /// </summary>
+   static void Finger(int id, Vector2 at, TouchPhase phase)
+   {
+      foreach (int k in fingers.Keys.ToList()) fingers[k] = Rest(fingers[k]);
+      Touch t = new Touch(id, at, phase) { deltaTime = Player.FrameTime };
+      if (fingers.TryGetValue(id, out Touch before)) t.deltaPosition = at - before.position;
+      fingers[id] = t;
+      Player.SetTouches(fingers.Values.ToArray());
+      Run(1);
+      if (phase == TouchPhase.Ended || phase == TouchPhase.Canceled) fingers.Remove(id); else fingers[id] = Rest(t);
+      Player.SetTouches(fingers.Values.ToArray());
+   }
+
+   static Touch Rest(Touch t)
+   {
+      t.phase = TouchPhase.Stationary;
+      t.deltaPosition = Vector2.zero;
+      return t;
    }
 
    static void Run(int n)

@@ -162,13 +162,13 @@ public class ScriptsTests
       Assert.False( Controles_Mobile.clicked );
 
       Transform chopper = Play.Find( "Chopper" ).transform;
-      pausa.GetComponent<Controles_Mobile>( ).Pause( );
+      Play.Find( "Pausar" ).GetComponent<UnityEngine.UI.Button>( ).onClick.Invoke( );
       Vector3 held = chopper.position;
       float time = Time.time;
       Play.Seconds( 1 );
       Assert.Equal( held, chopper.position );
       Assert.Equal( time, Time.time );
-      pausa.GetComponent<Controles_Mobile>( ).Resume( );
+      Play.Find( "Reanudar" ).GetComponent<UnityEngine.UI.Button>( ).onClick.Invoke( );
       Player.Frame( );
       Assert.True( chopper.position.y < held.y && Time.time > time );
    }

@@ -48,7 +48,10 @@ public static partial class Levels
       follow.LimiteArriba = 80;
       main.SetActive( true );
       GameObject pausa = Box( Make( "Pausa", main, new Vector3( 1.7f, 0.9f, 2 ) ), new Vector3( 0.3f, 0.3f, 0.01f ), true );
-      pausa.AddComponent<Controles_Mobile>( );
+      Controles_Mobile controles = pausa.AddComponent<Controles_Mobile>( );
+      // The UI buttons that call its Pause and Resume.
+      Make( "Pausar", pausa, Vector3.zero ).AddComponent<UnityEngine.UI.Button>( ).onClick.AddListener( controles.Pause );
+      Make( "Reanudar", pausa, Vector3.zero ).AddComponent<UnityEngine.UI.Button>( ).onClick.AddListener( controles.Resume );
 
       GameObject cockpit = Camera( "Cockpit Camera", Vector3.zero, "MainCamera" );
       cockpit.transform.SetParent( chopper.transform, false );
