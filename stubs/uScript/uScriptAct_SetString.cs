@@ -2,8 +2,6 @@
 
 public class uScriptAct_SetString : uScriptLogic
 {
-   public bool Out { get { return true; } }
-
    public void In(string Value, bool ToUpperCase, bool ToLowerCase, bool TrimWhitespace, out string Target)
    {
       Target = Value ?? "";

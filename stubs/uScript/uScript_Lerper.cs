@@ -76,8 +76,3 @@ public class uScript_Lerper
         if (loopType == LoopType.PingPong) forward = !forward;
     }
 }
-
-// The float ramp's own name for the lerper; its LoopType is the lerper's.
-public class uScript_InterpolateFloatLinearSmooth : uScript_Lerper
-{
-}

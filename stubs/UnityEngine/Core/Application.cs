@@ -17,20 +17,9 @@ namespace UnityEngine
             Player.pendingLevel = name;
         }
 
-        public static void LoadLevel(int index)
-        {
-            string name = Player.LevelName(index);
-            if (name != null) LoadLevel(name);
-        }
-
         public static void Quit()
         {
             Player.QuitRequested = true;
-        }
-
-        public static void OpenURL(string url)
-        {
-            Player.Output("[url] " + url);
         }
 
         public static bool isEditor { get { return false; } }
@@ -55,28 +44,22 @@ namespace UnityEngine
 
     public enum RuntimePlatform
     {
-        OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer,
-        MetroPlayerX86, MetroPlayerX64, MetroPlayerARM, WP8Player,
+        LinuxPlayer, MetroPlayerARM,
     }
 
     public enum SystemLanguage
     {
-        Afrikaans, Arabic, Chinese, Dutch, English, French, German, Italian, Japanese, Korean,
-        Portuguese, Russian, Spanish, Unknown,
+        Afrikaans, English,
     }
 
     public enum NetworkReachability
     {
         NotReachable,
-        ReachableViaCarrierDataNetwork,
-        ReachableViaLocalAreaNetwork,
     }
 
     public enum ThreadPriority
     {
         Low = 0,
         BelowNormal = 1,
-        Normal = 2,
-        High = 4,
     }
 }

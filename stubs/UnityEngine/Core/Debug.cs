@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine (Unity's engine): Debug, the log (to Player.Output) and gizmo lines (not drawn).
+// Stand-in for UnityEngine (Unity's engine): Debug, the log (to Player.Output).
 using System;
 
 namespace UnityEngine
@@ -23,14 +23,6 @@ namespace UnityEngine
         public static void LogException(Exception exception)
         {
             Player.Output("[exception] " + exception);
-        }
-
-        public static void DrawLine(Vector3 start, Vector3 end, Color color = default(Color), float duration = 0f)
-        {
-        }
-
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color = default(Color), float duration = 0f)
-        {
         }
 
         private static string Text(object message)

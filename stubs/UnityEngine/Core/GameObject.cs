@@ -22,16 +22,9 @@ namespace UnityEngine
             transformField = (Transform)AddComponent(typeof(Transform));
         }
 
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (Type t in components) AddComponent(t);
-        }
-
         public Transform transform { get { return transformField; } }
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
-
-        public bool activeSelf { get { return activeSelfField; } }
 
         public bool activeInHierarchy
         {
@@ -60,7 +53,6 @@ namespace UnityEngine
         }
 
         // Legacy shortcuts.
-        public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
         public Collider collider { get { return GetComponent<Collider>(); } }
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
         public Camera camera { get { return GetComponent<Camera>(); } }
@@ -123,11 +115,6 @@ namespace UnityEngine
             return found.ToArray();
         }
 
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false)
-        {
-            return GetComponentsInChildren(typeof(T), includeInactive).Cast<T>().ToArray();
-        }
-
         private void Collect(Type type, bool includeInactive, List<Component> found)
         {
             if (!includeInactive && !activeInHierarchy) return;
@@ -150,18 +137,6 @@ namespace UnityEngine
             SendMessage(methodName, null, options);
         }
 
-        /// <summary>SendMessage to this object and every active descendant.</summary>
-        public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            foreach (Component t in GetComponentsInChildren(typeof(Transform)))
-                t.go.SendMessage(methodName, parameter, SendMessageOptions.DontRequireReceiver);
-        }
-
-        public void BroadcastMessage(string methodName, SendMessageOptions options)
-        {
-            BroadcastMessage(methodName, null, options);
-        }
-
         /// <summary>The first active object of that name; "a/b" finds child b of root a.</summary>
         public static GameObject Find(string name)
         {
@@ -177,11 +152,6 @@ namespace UnityEngine
                 return null;
             }
             return Player.objects.FirstOrDefault(g => !g.destroyed && g.name == name && g.activeInHierarchy);
-        }
-
-        public static GameObject FindWithTag(string tag)
-        {
-            return FindGameObjectsWithTag(tag).FirstOrDefault();
         }
 
         public static GameObject[] FindGameObjectsWithTag(string tag)

@@ -15,7 +15,6 @@ namespace UnityEngine
 
         /// <summary>A new array on each call.</summary>
         public static Touch[] touches { get { return (Touch[])touchList.Clone(); } }
-        public static int touchCount { get { return touchList.Length; } }
 
         public static Touch GetTouch(int index)
         {
@@ -26,27 +25,16 @@ namespace UnityEngine
         /// there are touches, else what the host set.</summary>
         public static Vector3 mousePosition { get { return touchList.Length > 0 ? (Vector3)touchList[0].position : mouse; } }
         public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
-        public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
-        public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
 
         public static bool GetKey(KeyCode key) { return held.Contains(key); }
         public static bool GetKeyDown(KeyCode key) { return down.Contains(key); }
         public static bool GetKeyUp(KeyCode key) { return up.Contains(key); }
-
-        /// <summary>Any key or mouse button held.</summary>
-        public static bool anyKey { get { return held.Count > 0; } }
-        public static bool anyKeyDown { get { return down.Count > 0; } }
 
         /// <summary>The value the host set for the axis, 0 when never set.</summary>
         public static float GetAxis(string axisName)
         {
             float v;
             return axes.TryGetValue(axisName, out v) ? v : 0f;
-        }
-
-        public static float GetAxisRaw(string axisName)
-        {
-            return GetAxis(axisName);
         }
 
         public static DeviceOrientation deviceOrientation { get { return orientation; } }

@@ -25,8 +25,6 @@ namespace UnityEngine
             set { var c = this as Component; if (c != null && c.go != null) c.go.name = value; else objName = value; }
         }
 
-        public HideFlags hideFlags { get; set; }
-
         public int GetInstanceID()
         {
             return id;
@@ -75,11 +73,6 @@ namespace UnityEngine
             if (!IsNull(obj)) Player.destroyQueue.Add(new KeyValuePair<Object, double>(obj, Time.now + t));
         }
 
-        public static void DestroyImmediate(Object obj)
-        {
-            if (!IsNull(obj)) Player.DestroyNow(obj);
-        }
-
         /// <summary>Keeps the object's root (and all below it) when another level is loaded.</summary>
         public static void DontDestroyOnLoad(Object target)
         {
@@ -125,28 +118,5 @@ namespace UnityEngine
         {
             return FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
         }
-
-        public static Object FindObjectOfType(Type type)
-        {
-            return FindObjectsOfType(type).FirstOrDefault();
-        }
-
-        public static T FindObjectOfType<T>() where T : Object
-        {
-            return (T)FindObjectOfType(typeof(T));
-        }
-    }
-
-    public enum HideFlags
-    {
-        None = 0,
-        HideInHierarchy = 1,
-        HideInInspector = 2,
-        DontSaveInEditor = 4,
-        NotEditable = 8,
-        DontSaveInBuild = 16,
-        DontUnloadUnusedAsset = 32,
-        DontSave = 52,
-        HideAndDontSave = 61,
     }
 }

@@ -148,13 +148,6 @@ namespace UnityEngine
             Input.orientation = o;
         }
 
-        internal static string LevelName(int index)
-        {
-            if (index >= 0 && index < levels.Count) return levels.Keys.ElementAt(index);
-            Debug.LogError("Level " + index + " couldn't be loaded: the level table has " + levels.Count + " levels.");
-            return null;
-        }
-
         // Destroys every root object not kept with DontDestroyOnLoad, builds the level and tells the survivors.
         private static void Load(string name)
         {
@@ -169,7 +162,6 @@ namespace UnityEngine
             int index = levels.Keys.ToList().IndexOf(name);
             Application.loadedLevel = index;
             Application.loadedLevelName = name;
-            Time.levelStart = Time.now;
             Output("[level] " + name);
             GameObject[] survivors = objects.ToArray();
             levels[name]();
@@ -500,7 +492,7 @@ namespace UnityEngine
             Message m = Method(c.GetType(), name);
             if (m == null) return false;
             var routine = Invoke(c, m, arg) as IEnumerator;
-            if (routine != null && c is MonoBehaviour) StartRoutine((MonoBehaviour)c, routine, null);
+            if (routine != null && c is MonoBehaviour) StartRoutine((MonoBehaviour)c, routine);
             return true;
         }
 
@@ -525,7 +517,7 @@ namespace UnityEngine
 
         // ---- coroutines and Invoke timers
 
-        internal static Coroutine StartRoutine(MonoBehaviour owner, IEnumerator routine, string method)
+        internal static Coroutine StartRoutine(MonoBehaviour owner, IEnumerator routine)
         {
             if (routine == null) return null;
             if (!owner.go.activeInHierarchy)
@@ -533,7 +525,7 @@ namespace UnityEngine
                 Debug.LogError("Coroutine couldn't be started because the game object '" + owner.name + "' is inactive!");
                 return null;
             }
-            var c = new Coroutine { owner = owner, routine = routine, method = method };
+            var c = new Coroutine { owner = owner, routine = routine };
             routines.Add(c);
             Step(c);
             return c;
@@ -552,7 +544,7 @@ namespace UnityEngine
             c.resumeAt = 0;
             if (y is WaitForSeconds) c.resumeAt = Time.now + ((WaitForSeconds)y).seconds;
             else if (y is Coroutine) c.waitFor = (Coroutine)y;
-            else if (y is IEnumerator) c.waitFor = StartRoutine(c.owner, (IEnumerator)y, null);
+            else if (y is IEnumerator) c.waitFor = StartRoutine(c.owner, (IEnumerator)y);
         }
 
         private static void RunRoutines()

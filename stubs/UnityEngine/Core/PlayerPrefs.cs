@@ -5,7 +5,7 @@ using System.Text.Json;
 
 namespace UnityEngine
 {
-    /// <summary>Each key holds one int, float or string. The file is read on first use and written on every change,
+    /// <summary>Each key holds one int or string. The file is read on first use and written on every change,
     /// so values persist between runs.</summary>
     public static class PlayerPrefs
     {
@@ -14,7 +14,6 @@ namespace UnityEngine
         private sealed class Saved
         {
             public Dictionary<string, int> Ints { get; set; } = new Dictionary<string, int>();
-            public Dictionary<string, float> Floats { get; set; } = new Dictionary<string, float>();
             public Dictionary<string, string> Strings { get; set; } = new Dictionary<string, string>();
         }
 
@@ -29,7 +28,6 @@ namespace UnityEngine
                 if (!File.Exists(FilePath)) return prefs;
                 var saved = JsonSerializer.Deserialize<Saved>(File.ReadAllText(FilePath));
                 foreach (var p in saved.Ints) prefs[p.Key] = p.Value;
-                foreach (var p in saved.Floats) prefs[p.Key] = p.Value;
                 foreach (var p in saved.Strings) prefs[p.Key] = p.Value;
                 return prefs;
             }
@@ -41,12 +39,6 @@ namespace UnityEngine
             return Prefs.TryGetValue(key, out v) && v is int ? (int)v : defaultValue;
         }
 
-        public static float GetFloat(string key, float defaultValue = 0f)
-        {
-            object v;
-            return Prefs.TryGetValue(key, out v) && v is float ? (float)v : defaultValue;
-        }
-
         public static string GetString(string key, string defaultValue = "")
         {
             object v;
@@ -54,24 +46,11 @@ namespace UnityEngine
         }
 
         public static void SetInt(string key, int value) { Set(key, value); }
-        public static void SetFloat(string key, float value) { Set(key, value); }
         public static void SetString(string key, string value) { Set(key, value); }
 
         public static bool HasKey(string key)
         {
             return Prefs.ContainsKey(key);
-        }
-
-        public static void DeleteKey(string key)
-        {
-            Prefs.Remove(key);
-            Save();
-        }
-
-        public static void DeleteAll()
-        {
-            Prefs.Clear();
-            Save();
         }
 
         public static void Save()
@@ -80,7 +59,6 @@ namespace UnityEngine
             foreach (var p in Prefs)
             {
                 if (p.Value is int) saved.Ints[p.Key] = (int)p.Value;
-                else if (p.Value is float) saved.Floats[p.Key] = (float)p.Value;
                 else saved.Strings[p.Key] = (string)p.Value;
             }
             Directory.CreateDirectory(Player.DataFolder);

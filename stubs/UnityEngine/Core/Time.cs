@@ -5,7 +5,7 @@ namespace UnityEngine
     /// the fixed step equals the frame step.</summary>
     public static class Time
     {
-        internal static double now, unscaledNow, levelStart;
+        internal static double now;
 
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; private set; }
@@ -13,20 +13,16 @@ namespace UnityEngine
         public static float deltaTime { get { return Player.FrameTime * timeScale; } }
         public static float fixedDeltaTime { get { return deltaTime; } }
         public static float smoothDeltaTime { get { return deltaTime; } }
-        public static float unscaledDeltaTime { get { return Player.FrameTime; } }
-        public static float realtimeSinceStartup { get { return (float)unscaledNow; } }
-        public static float timeSinceLevelLoad { get { return (float)(now - levelStart); } }
 
         internal static void Advance()
         {
             now += deltaTime;
-            unscaledNow += Player.FrameTime;
             frameCount++;
         }
 
         internal static void Reset()
         {
-            now = unscaledNow = levelStart = 0;
+            now = 0;
             frameCount = 0;
             timeScale = 1f;
         }

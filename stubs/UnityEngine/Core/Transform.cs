@@ -20,11 +20,6 @@ namespace UnityEngine
             set { SetParent(value, true); }
         }
 
-        public void SetParent(Transform p)
-        {
-            SetParent(p, true);
-        }
-
         /// <summary>Moves under p (or to the root for null); worldPositionStays keeps the world position, rotation and scale.</summary>
         public void SetParent(Transform p, bool worldPositionStays)
         {
@@ -73,11 +68,6 @@ namespace UnityEngine
                 t = next;
             }
             return t;
-        }
-
-        public void DetachChildren()
-        {
-            foreach (Transform k in kids.ToArray()) k.SetParent(null, true);
         }
 
         public IEnumerator GetEnumerator()
@@ -154,12 +144,6 @@ namespace UnityEngine
             return new Vector3(Div(v.x, localScl.x), Div(v.y, localScl.y), Div(v.z, localScl.z));
         }
 
-        /// <summary>Rotates a direction from local to world space (scale not applied).</summary>
-        public Vector3 TransformDirection(Vector3 d)
-        {
-            return rotation * d;
-        }
-
         public Vector3 InverseTransformDirection(Vector3 d)
         {
             return Quaternion.Inverse(rotation) * d;
@@ -177,12 +161,6 @@ namespace UnityEngine
             Quaternion q = Quaternion.AngleAxis(angle, axis);
             position = point + q * (position - point);
             rotation = q * rotation;
-        }
-
-        /// <summary>Moves by the translation along the local axes.</summary>
-        public void Translate(Vector3 translation)
-        {
-            position = position + TransformDirection(translation);
         }
 
         /// <summary>A missing target leaves the rotation as it is (FollowCamera's Awake may have none).</summary>

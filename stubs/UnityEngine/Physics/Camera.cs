@@ -14,26 +14,18 @@ namespace UnityEngine
         public bool orthographic { get; set; }
         public float orthographicSize { get; set; } = 5f;      // half the view height, world units
         public float nearClipPlane { get; set; } = 0.3f;
-        public float farClipPlane { get; set; } = 1000f;
-        public float depth { get; set; }
-        public int cullingMask { get; set; } = -1;
 
         public float aspect
         {
             get => aspectSet ? m_Aspect : (float)pixelWidth / Mathf.Max(1, pixelHeight);
             set { m_Aspect = value; aspectSet = true; }
         }
-        public void ResetAspect() { aspectSet = false; }
 
         public int pixelWidth => Player.ScreenWidth;
         public int pixelHeight => Player.ScreenHeight;
 
         // The first enabled camera tagged "MainCamera" on an active object.
         public static Camera main => Object.FindObjectsOfType<Camera>().FirstOrDefault(c => c.enabled && c.CompareTag("MainCamera"));
-
-        // Enabled cameras on active objects, by depth.
-        public static Camera[] allCameras => Object.FindObjectsOfType<Camera>().Where(c => c.enabled).OrderBy(c => c.depth).ToArray();
-        public static int allCamerasCount => allCameras.Length;
 
         // A camera made with new (not on an object) sits at the origin looking along +Z.
         Vector3 Pos => gameObject != null ? transform.position : Vector3.zero;
@@ -60,7 +52,6 @@ namespace UnityEngine
         public Vector3 ViewportToScreenPoint(Vector3 v) => new Vector3(v.x * pixelWidth, v.y * pixelHeight, v.z);
         public Vector3 ScreenToViewportPoint(Vector3 s) => new Vector3(s.x / pixelWidth, s.y / pixelHeight, s.z);
         public Vector3 WorldToScreenPoint(Vector3 position) => ViewportToScreenPoint(WorldToViewportPoint(position));
-        public Vector3 ScreenToWorldPoint(Vector3 position) => ViewportToWorldPoint(ScreenToViewportPoint(position));
 
         // From the near plane through the point: away from the camera (perspective) or along its view (orthographic).
         public Ray ViewportPointToRay(Vector3 v)

@@ -5,11 +5,10 @@ namespace UnityEngine
     {
         Vector3 m_Point, m_Normal;
         Collider m_This, m_Other;
-        float m_Separation;
 
-        internal ContactPoint(Vector3 point, Vector3 normal, Collider thisCollider, Collider otherCollider, float separation)
+        internal ContactPoint(Vector3 point, Vector3 normal, Collider thisCollider, Collider otherCollider)
         {
-            m_Point = point; m_Normal = normal; m_This = thisCollider; m_Other = otherCollider; m_Separation = separation;
+            m_Point = point; m_Normal = normal; m_This = thisCollider; m_Other = otherCollider;
         }
 
         public Vector3 point => m_Point;
@@ -17,8 +16,6 @@ namespace UnityEngine
         public Vector3 normal => m_Normal;
         public Collider thisCollider => m_This;
         public Collider otherCollider => m_Other;
-        // Negative: how deep the two overlap.
-        public float separation => m_Separation;
     }
 
     // Seen from the receiving object: collider, rigidbody, transform and gameObject are the other one's.

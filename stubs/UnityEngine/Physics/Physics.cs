@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine (Unity's engine): Physics, the step (bodies, joints, contact messages) and the queries (Raycast, OverlapSphere).
+// Stand-in for UnityEngine (Unity's engine): Physics, the step (bodies, joints, contact messages) and the queries (Raycast).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,7 +9,6 @@ namespace UnityEngine
     {
         public const int IgnoreRaycastLayer = 1 << 2;
         public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
-        public const int AllLayers = ~0;
 
         public static Vector3 gravity = new Vector3(0f, -9.81f, 0f);
         public static bool queriesHitTriggers = true;
@@ -131,7 +130,7 @@ namespace UnityEngine
             for (int i = 1; i < 3; i++) if (overlap[i] < overlap[axis]) axis = i;
             Vector3 n = Vector3.zero;
             n[axis] = bs.center[axis] >= bo.center[axis] ? 1f : -1f;
-            c.m_Contacts = new[] { new ContactPoint((lo + hi) * 0.5f, n, self, other, -overlap[axis]) };
+            c.m_Contacts = new[] { new ContactPoint((lo + hi) * 0.5f, n, self, other) };
             return c;
         }
 
@@ -145,8 +144,6 @@ namespace UnityEngine
                 if (Hits(c, layerMask) && c.Raycast(ray, out RaycastHit h, maxDistance)) hits.Add(h);
             return hits.OrderBy(h => h.distance).ToArray();
         }
-        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-            => RaycastAll(new Ray(origin, direction), maxDistance, layerMask);
 
         // The nearest hit along the ray.
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
@@ -155,20 +152,7 @@ namespace UnityEngine
             hitInfo = all.Length > 0 ? all[0] : default;
             return all.Length > 0;
         }
-        public static bool Raycast(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-            => Raycast(ray, out _, maxDistance, layerMask);
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-            => Raycast(new Ray(origin, direction), out hitInfo, maxDistance, layerMask);
         public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
             => Raycast(new Ray(origin, direction), out _, maxDistance, layerMask);
-
-        public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask = DefaultRaycastLayers)
-            => Raycast(start, end - start, out hitInfo, (end - start).magnitude, layerMask);
-        public static bool Linecast(Vector3 start, Vector3 end, int layerMask = DefaultRaycastLayers)
-            => Linecast(start, end, out _, layerMask);
-
-        // Colliders whose bounds reach within radius of position.
-        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers)
-            => LiveColliders().Where(c => Hits(c, layerMask) && c.bounds.SqrDistance(position) <= radius * radius).ToArray();
     }
 }

@@ -53,7 +53,6 @@ namespace UnityEngine
             get => comSet ? m_CenterOfMass : ColliderBox(out Vector3 c) ? c : Vector3.zero;
             set { m_CenterOfMass = value; comSet = true; }
         }
-        public void ResetCenterOfMass() { comSet = false; }
         public Vector3 worldCenterOfMass => transform.TransformPoint(centerOfMass);
 
         // Diagonal inertia (in the inertiaTensorRotation frame); by default a solid box around the colliders (triggers have no mass).
@@ -69,17 +68,8 @@ namespace UnityEngine
             }
             set { m_InertiaTensor = value; inertiaSet = true; }
         }
-        public void ResetInertiaTensor() { inertiaSet = false; }
-
-        public Vector3 position { get => transform.position; set => transform.position = value; }
-        public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
-
-        public void MovePosition(Vector3 position) { transform.position = position; }
-        public void MoveRotation(Quaternion rot) { transform.rotation = rot; }
 
         public void Sleep() { sleeping = true; m_Velocity = Vector3.zero; m_AngularVelocity = Vector3.zero; force = torque = Vector3.zero; }
-        public void WakeUp() { sleeping = false; }
-        public bool IsSleeping() => sleeping;
 
         // A zero force or torque leaves a sleeping body asleep.
         public void AddForce(Vector3 f, ForceMode mode = ForceMode.Force)
@@ -94,9 +84,7 @@ namespace UnityEngine
                 case ForceMode.VelocityChange: m_Velocity += f; break;
             }
         }
-        public void AddForce(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddForce(new Vector3(x, y, z), mode);
         public void AddRelativeForce(Vector3 f, ForceMode mode = ForceMode.Force) => AddForce(transform.rotation * f, mode);
-        public void AddRelativeForce(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddRelativeForce(new Vector3(x, y, z), mode);
 
         public void AddTorque(Vector3 t, ForceMode mode = ForceMode.Force)
         {
@@ -110,16 +98,7 @@ namespace UnityEngine
                 case ForceMode.VelocityChange: angularVelocity = m_AngularVelocity + t; break;
             }
         }
-        public void AddTorque(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddTorque(new Vector3(x, y, z), mode);
         public void AddRelativeTorque(Vector3 t, ForceMode mode = ForceMode.Force) => AddTorque(transform.rotation * t, mode);
-        public void AddRelativeTorque(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddRelativeTorque(new Vector3(x, y, z), mode);
-
-        // A force at a world point also turns the body about its center of mass.
-        public void AddForceAtPosition(Vector3 f, Vector3 position, ForceMode mode = ForceMode.Force)
-        {
-            AddForce(f, mode);
-            AddTorque(Vector3.Cross(position - worldCenterOfMass, f), mode);
-        }
 
         // Pushes away from the explosion, falling off linearly to nothing at radius (radius 0: no falloff).
         // upwardsModifier lowers the explosion point to lift the body more.
@@ -136,7 +115,6 @@ namespace UnityEngine
         }
 
         public Vector3 GetPointVelocity(Vector3 worldPoint) => m_Velocity + Vector3.Cross(m_AngularVelocity, worldPoint - worldCenterOfMass);
-        public Vector3 GetRelativePointVelocity(Vector3 relativePoint) => GetPointVelocity(transform.TransformPoint(relativePoint));
 
         // World torque -> angular acceleration, through the (rotated) diagonal inertia tensor.
         Vector3 InverseInertia(Vector3 worldTorque)

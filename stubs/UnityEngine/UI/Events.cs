@@ -13,10 +13,6 @@ namespace UnityEngine.Events
 
         public void AddListener(UnityAction call) { listeners.Add(call); }
 
-        public void RemoveListener(UnityAction call) { listeners.Remove(call); }
-
-        public void RemoveAllListeners() { listeners.Clear(); }
-
         /// <summary>Calls the listeners in the order they were added.</summary>
         public void Invoke()
         {
@@ -31,8 +27,6 @@ namespace UnityEngine.Events
         public void AddListener(UnityAction<T0> call) { listeners.Add(call); }
 
         public void RemoveListener(UnityAction<T0> call) { listeners.Remove(call); }
-
-        public void RemoveAllListeners() { listeners.Clear(); }
 
         /// <summary>Calls the listeners in the order they were added.</summary>
         public void Invoke(T0 arg0)

@@ -3,10 +3,11 @@ namespace UnityEngine
 {
     /// <summary>
     /// A transform with a rectangle. The rectangle's size is sizeDelta plus the part of the parent
-    /// rectangle between the anchors; anchoredPosition places the pivot relative to the anchors.
+    /// rectangle between the anchors; its pivot sits at the anchors. Anchors and pivot keep Unity's
+    /// defaults (the middle), so the rectangle is sizeDelta, centred on the parent rectangle.
     /// A RectTransform whose parent has no RectTransform sits on the screen, as on a Screen Space -
     /// Overlay canvas: its parent rectangle is (0, 0, Screen.width, Screen.height) in pixels.
-    /// The position is worked out when a rect property is set, so set the parent first.
+    /// The position is worked out when sizeDelta is set, so set the parent first.
     /// </summary>
     public class RectTransform : Transform
     {
@@ -16,11 +17,7 @@ namespace UnityEngine
         private Vector2 _sizeDelta = new Vector2(100f, 100f);
         private Vector2 _anchoredPosition;
 
-        public Vector2 anchorMin { get { return _anchorMin; } set { _anchorMin = value; Place(); } }
-        public Vector2 anchorMax { get { return _anchorMax; } set { _anchorMax = value; Place(); } }
-        public Vector2 pivot { get { return _pivot; } set { _pivot = value; Place(); } }
         public Vector2 sizeDelta { get { return _sizeDelta; } set { _sizeDelta = value; Place(); } }
-        public Vector2 anchoredPosition { get { return _anchoredPosition; } set { _anchoredPosition = value; Place(); } }
 
         /// <summary>The rectangle in local space, around the pivot.</summary>
         public Rect rect
@@ -41,7 +38,7 @@ namespace UnityEngine
             return new Rect(0f, 0f, Screen.width, Screen.height);
         }
 
-        // Puts the pivot at anchoredPosition from the anchor reference point in the parent rectangle.
+        // Puts the pivot at _anchoredPosition from the anchor reference point in the parent rectangle.
         private void Place()
         {
             Rect p = ParentRect();

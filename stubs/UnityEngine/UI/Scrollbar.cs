@@ -13,7 +13,7 @@ namespace UnityEngine.EventSystems
 namespace UnityEngine.UI
 {
     /// <summary>
-    /// A scrollbar's state: value (0..1, the handle position) and size (0..1, the handle length).
+    /// A scrollbar's state: value (0..1, the handle position) and size (the handle length, 0.2).
     /// Setting value to a different value raises onValueChanged with the new value. Drawn each
     /// OnGUI as "UI.Scrollbar NAME value V size S".
     /// </summary>
@@ -38,12 +38,6 @@ namespace UnityEngine.UI
                 _value = v;
                 onValueChanged.Invoke(v);
             }
-        }
-
-        public float size
-        {
-            get { return _size; }
-            set { _size = Clamp01(value); }
         }
 
         private static float Clamp01(float v)
