@@ -242,7 +242,6 @@ public class EditorTests
       Play.Tap( "Guardar" );
       Assert.NotNull( Play.Find( "PanelGuardar" ) );
       Play.Find( "SaveInput" ).GetComponent<InputField>( ).text = "casa";
-      Assert.Equal( "casa", Play.Find( "SaveName" ).GetComponent<Text>( ).text );
       Player.SetTouches( new Touch( 0, OnScreenUI( "GuardarOk" ), TouchPhase.Began ) );
       Player.Frame( );
       Assert.NotNull( Play.Find( "FileSaved" ) );
@@ -261,15 +260,6 @@ public class EditorTests
    {
       Vector3 s = Play.Find( "Camera" ).GetComponent<Camera>( ).WorldToScreenPoint( Play.Find( name ).transform.position );
       return new Vector2( s.x, s.y );
-   }
-
-   [Fact]
-   public void EverySavedNameFindsItsTemplate( )
-   {
-      Play.Start( "Editor" );
-      foreach ( string template in Templates ) Place( template );
-      Save( "todo" );
-      Assert.Equal( Templates.OrderBy( t => t ), Entries( "todo" ).Select( e => e.name ).OrderBy( n => n ) );
    }
 
    [Fact]

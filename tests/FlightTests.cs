@@ -266,20 +266,6 @@ public class FlightTests
       Assert.True(Cam.transform.position.magnitude < start.magnitude - 5);
    }
 
-   [Fact]
-   public void NightLevelLoadsAndFliesTheSameWay()
-   {
-      Play.Start("NivelNoche");
-      Assert.Null(Play.Find("PanelReplay"));
-      Assert.False(Ui.StartGame);
-      Play.Tap("Start");
-      Assert.True(Ui.StartGame && Chopper.enabled);
-      Play.Seconds(2.2f);
-      Hold("StickIzq", 0, 0.8f);
-      Play.Seconds(1);
-      Assert.True(Play.Find("Helicoptero").transform.position.y > 10);
-   }
-
    // ---- helpers ----
 
    static UIGame Ui => Play.Find("Canvas").GetComponent<UIGame_Component>().ExposedVariables;

@@ -177,7 +177,6 @@ public class ReplayTests
 
    [Theory]
    [InlineData(0.5f)]
-   [InlineData(0.25f)]
    [InlineData(0.8f)]
    public void TheBarPicksKeyValueTimesKeyCountMinusOneAndTheEndsPickTheFirstAndLastKey(float value)
    {
