@@ -9,16 +9,16 @@ public class CrashTests
    [Fact]
    public void H1_EnginePitchFollowsTheThrottleWithinMinAndMaxPitch()
    {
-      Flying();
-      Hold("StickIzq", 0, 0.6f);
+      Play.Flying();
+      Play.Hold("StickIzq", 0, 0.6f);
       Play.Seconds(0.2f);
       Assert.Equal(0.6f, Chopper.motorInput, 2);
       Assert.Equal(Chopper.motorInput, Pitch("EngineIdle"));
       Assert.Equal(Chopper.motorInput, Pitch("EngineHard"));
-      Hold("StickIzq", 0, 0.1f);
+      Play.Hold("StickIzq", 0, 0.1f);
       Play.Seconds(0.1f);
       Assert.Equal(Heli.MinPitch, Pitch("EngineIdle"));
-      Move("StickIzq", 0, 3);
+      Play.Move("StickIzq", 0, 3);
       Play.Seconds(0.1f);
       Assert.Equal(1, Chopper.motorInput);
       Assert.Equal(Heli.MaxPitch, Pitch("EngineHard"));
@@ -46,9 +46,9 @@ public class CrashTests
    [Fact]
    public void H3_ARotorStrikeSwapsInTheWreckFreesTheRotorAndStopsTheReplay5sLater()
    {
-      Flying();
+      Play.Flying();
       List<float> stopped = Heard("PararReplay");
-      Hold("StickIzq", 0, 0.8f);
+      Play.Hold("StickIzq", 0, 0.8f);
       Play.Seconds(0.2f);
       Push("StickDer", 1.5f, 0); // full roll: the rotor comes down onto the ground
       Crash crash = Crashed();
@@ -81,7 +81,7 @@ public class CrashTests
    [Fact]
    public void H4_AHullImpactAbove50CrashesTheSameWayAndEndsTheGame()
    {
-      Flying();
+      Play.Flying();
       List<float> stopped = Heard("PararReplay");
       Crash crash = HullImpact();
       Assert.True(Heli.FuerzaImpacto > 50, "impact " + Heli.FuerzaImpacto);
@@ -123,7 +123,7 @@ public class CrashTests
    [Fact]
    public void H6_APartGettingHeliceBreaksAway()
    {
-      Flying();
+      Play.Flying();
       GameObject part = Play.Find("Pala2");
       Vector3 hub = Play.Find("HeliceCrash").transform.position, local = part.transform.localPosition;
       Recorder.KeyCrash = 120; // as a strike leaves the recorder and the helicopter graph
@@ -168,10 +168,10 @@ public class CrashTests
    [Fact]
    public void AHullHitOf50OrLessDoesNotCrash()
    {
-      Transform heli = Flying();
-      Hold("StickIzq", 0, 0.8f);
+      Transform heli = Play.Flying();
+      Play.Hold("StickIzq", 0, 0.8f);
       Play.Seconds(0.3f);
-      Hold("StickIzq", 0, -0.1f);
+      Play.Hold("StickIzq", 0, -0.1f);
       for (int i = 0; i < 200 && Heli.FuerzaImpacto == 75; i++) Player.Frame();
       Assert.InRange(Heli.FuerzaImpacto, 1, 50);
       Assert.True(Ui.StartGame);
@@ -275,10 +275,10 @@ public class CrashTests
    {
       Push("StickIzq", 0, 1.5f);
       Play.Seconds(5);
-      Release();
+      Play.Release();
       Push("StickDer", 0, 1.5f);
       Play.Seconds(0.9f);
-      Release();
+      Play.Release();
       return Crashed();
    }
 
@@ -306,37 +306,12 @@ public class CrashTests
       return go;
    }
 
-   /// <summary>The level with the flight started and the engine running; the helicopter.</summary>
-   static Transform Flying()
-   {
-      Play.Start("NivelHumo");
-      Play.Tap("Start");
-      Play.Seconds(2.2f);
-      return Play.Find("Helicoptero").transform;
-   }
-
-   /// <summary>The screen point of a stick's knob pushed by (x, y) (1 = the stick's edge).</summary>
-   static Vector2 Knob(string stick, float x, float y)
-   {
-      Vector3 world = Play.Find(stick).transform.TransformPoint(new Vector3(x * 50, y * 50, 0));
-      Vector3 s = Play.Find("Camera").GetComponent<Camera>().WorldToScreenPoint(world);
-      return new Vector2(s.x, s.y);
-   }
-
-   static void Hold(string stick, float x, float y) => Player.SetTouches(new Touch(0, Knob(stick, x, y), TouchPhase.Began));
-   static void Move(string stick, float x, float y) => Player.SetTouches(new Touch(0, Knob(stick, x, y), TouchPhase.Moved));
-
    /// <summary>A finger put on the stick, then moved past its edge to (x, y).</summary>
    static void Push(string stick, float x, float y)
    {
-      Hold(stick, x * 0.5f, y * 0.5f);
+      Play.Hold(stick, x * 0.5f, y * 0.5f);
       Player.Frame();
-      Move(stick, x, y);
+      Play.Move(stick, x, y);
    }
 
-   static void Release()
-   {
-      Player.SetTouches();
-      Player.Frame();
-   }
 }

@@ -36,36 +36,36 @@ public class FlightTests
    [Fact]
    public void G3_SticksFlyTheHelicopterAndItLevelsOutOnRelease()
    {
-      Transform heli = Flying();
-      Hold("StickIzq", 0, 0.8f);
+      Transform heli = Play.Flying();
+      Play.Hold("StickIzq", 0, 0.8f);
       Play.Seconds(1);
       Assert.Equal(0.8f, Chopper.motorInput, 2);
       Assert.True(heli.position.y > 10);
       Assert.True(Tilt("StickIzquierdo3D", 270 + 36, 0));
 
-      Hold("StickDer", 0.8f, 0);
+      Play.Hold("StickDer", 0.8f, 0);
       Play.Seconds(0.2f);
       Assert.Equal(-0.8f, Chopper.rollInput, 2);
       Assert.True(Bank(heli) < -5);
       Assert.True(Tilt("StickDerecho3D", 270, -36));
-      Release();
+      Play.Release();
       Assert.Equal(0, Chopper.rollInput);
       Play.Seconds(3);
       Assert.True(Mathf.Abs(Bank(heli)) < 2, "bank " + Bank(heli));
 
-      Hold("StickIzq", 0.8f, 0);
+      Play.Hold("StickIzq", 0.8f, 0);
       Play.Seconds(0.5f);
       Assert.Equal(0.8f, Chopper.yawInput, 2);
       Assert.True(heli.eulerAngles.y > 10);
       Assert.True(Tilt("StickIzquierdo3D", 270, 36));
 
       float pitch = Mathf.DeltaAngle(0, heli.eulerAngles.x);
-      Hold("StickDer", 0, 0.8f);
+      Play.Hold("StickDer", 0, 0.8f);
       Play.Seconds(0.2f);
       Assert.Equal(0.8f, Chopper.pitchInput, 2);
       Assert.True(Mathf.DeltaAngle(0, heli.eulerAngles.x) > pitch + 3); // nose down
       Assert.True(Tilt("StickDerecho3D", 270 - 36, 0));
-      Release();
+      Play.Release();
       Assert.True(Chopper.motorInput == 0 && Chopper.yawInput == 0 && Chopper.rollInput == 0 && Chopper.pitchInput == 0);
       Assert.True(Tilt("StickIzquierdo3D", 270, 0) && Tilt("StickDerecho3D", 270, 0));
    }
@@ -87,17 +87,17 @@ public class FlightTests
       Player.Frame();
       Assert.Equal(Mathf.Abs(Mathf.DeltaAngle(0, c.PropellerRPM)), Quaternion.Angle(before, rotor.rotation), 0);
 
-      Hold("StickIzq", 0, 0.8f);
+      Play.Hold("StickIzq", 0, 0.8f);
       Play.Seconds(3);
       Assert.Equal(0.8f, Volume("EngineIdle"), 2);
       Assert.Equal(0.8f, Volume("EngineHard"), 2);
       Assert.Contains("GUI.Label (200,350,50,50) 0.8", Player.Drawn);
       Assert.Contains("GUI.Label (1030,350,50,50) " + c.altitude.ToString("000.0"), Player.Drawn);
-      Hold("StickIzq", 0, -0.8f);
+      Play.Hold("StickIzq", 0, -0.8f);
       for (int i = 0; i < 200 && Play.Find("EngineCrash") == null; i++) Player.Frame();
       AudioSource crash = Play.Find("EngineCrash").GetComponent<AudioSource>();
       Assert.True(crash.isPlaying && crash.pitch >= 0.8f && crash.pitch <= 1.2f);
-      Release();
+      Play.Release();
       Play.Seconds(2);
       Assert.Equal(0.5f, Volume("EngineIdle"), 2);
    }
@@ -118,7 +118,7 @@ public class FlightTests
    [Fact]
    public void G6_CambiarCamaraFollowsThenEasesTheFieldOfViewTo60()
    {
-      Transform heli = Flying();
+      Transform heli = Play.Flying();
       Assert.False(Cam.Seguir);
       Play.Tap("CambiarCamara");
       Assert.True(Cam.Seguir);
@@ -148,7 +148,7 @@ public class FlightTests
       Play.Seconds(2.2f);
       Play.Tap("CambiarCamara");
       Cam.LimiteArriba = 12;
-      Hold("StickIzq", 0, 0.8f);
+      Play.Hold("StickIzq", 0, 0.8f);
       Play.Seconds(2.5f);
       Assert.True(heli.position.y > 20);
       Assert.Equal(heli.position - new Vector3(0, 0, 15), b.position);
@@ -160,8 +160,8 @@ public class FlightTests
    [Fact]
    public void G8_LightsFollowTheCameraDistanceWithinTheirGroups()
    {
-      Transform heli = Flying();
-      Hold("StickIzq", 0, 0.8f);
+      Transform heli = Play.Flying();
+      Play.Hold("StickIzq", 0, 0.8f);
       Play.Seconds(4);
       float d = Cam.ExposedVariables.Distancia, raw = Lights.DistanciaBrillo / d;
       Assert.True(Vector3.Distance(Cam.transform.position, heli.position) - d < 0.5f);
@@ -189,27 +189,27 @@ public class FlightTests
    [Fact]
    public void SticksHaveDeadZonesAndHoldFullDeflectionPastTheirEdge()
    {
-      Flying();
-      Hold("StickIzq", 0.15f, 0.15f);
+      Play.Flying();
+      Play.Hold("StickIzq", 0.15f, 0.15f);
       Player.Frame();
       Assert.Equal(0, Chopper.yawInput);
       Assert.Equal(0.15f, Chopper.motorInput, 2); // the throttle's dead zone is only ±0.01
-      Hold("StickIzq", 0, 0.005f);
+      Play.Hold("StickIzq", 0, 0.005f);
       Player.Frame();
       Assert.Equal(0, Chopper.motorInput);
-      Hold("StickDer", -0.15f, -0.15f);
+      Play.Hold("StickDer", -0.15f, -0.15f);
       Player.Frame();
       Assert.True(Chopper.rollInput == 0 && Chopper.pitchInput == 0);
-      Hold("StickDer", -0.3f, 0);
+      Play.Hold("StickDer", -0.3f, 0);
       Player.Frame();
       Assert.Equal(0.3f, Chopper.rollInput, 2);
-      Move("StickDer", -3, -2);
+      Play.Move("StickDer", -3, -2);
       Player.Frame();
       Assert.Equal(1, Chopper.rollInput);
       Assert.Equal(-1, Chopper.pitchInput);
-      Release();
+      Play.Release();
       Assert.Equal(0, Chopper.rollInput);
-      Player.SetTouches(new Touch(0, Knob("StickDer", -3, 0), TouchPhase.Began)); // a finger that begins off the stick
+      Player.SetTouches(new Touch(0, Play.Knob("StickDer", -3, 0), TouchPhase.Began)); // a finger that begins off the stick
       Player.Frame();
       Assert.Equal(0, Chopper.rollInput);
    }
@@ -278,31 +278,6 @@ public class FlightTests
    static object Local(string field) => typeof(UIGame).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ui);
    static float Bank(Transform t) => Mathf.DeltaAngle(0, t.eulerAngles.z);
 
-   /// <summary>The level with the flight started and the engine running; the helicopter.</summary>
-   static Transform Flying()
-   {
-      Play.Start("NivelHumo");
-      Play.Tap("Start");
-      Play.Seconds(2.2f);
-      return Play.Find("Helicoptero").transform;
-   }
-
-   /// <summary>The screen point of a stick's knob pushed by (x, y) (1 = the stick's edge, where the input reads 1).</summary>
-   static Vector2 Knob(string stick, float x, float y)
-   {
-      Vector3 world = Play.Find(stick).transform.TransformPoint(new Vector3(x * 50, y * 50, 0));
-      Vector3 s = Play.Find("Camera").GetComponent<Camera>().WorldToScreenPoint(world);
-      return new Vector2(s.x, s.y);
-   }
-
-   static void Hold(string stick, float x, float y) => Player.SetTouches(new Touch(0, Knob(stick, x, y), TouchPhase.Began));
-   static void Move(string stick, float x, float y) => Player.SetTouches(new Touch(0, Knob(stick, x, y), TouchPhase.Moved));
-
-   static void Release()
-   {
-      Player.SetTouches();
-      Player.Frame();
-   }
 
    /// <summary>Whether a 3D stick shows the tilt of world euler angles (x, y, 0).</summary>
    static bool Tilt(string name, float x, float y) => Quaternion.Angle(Play.Find(name).transform.rotation, Quaternion.Euler(x, y, 0)) < 0.5f;

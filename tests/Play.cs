@@ -36,4 +36,30 @@ static class Play
    }
 
    public static void Seconds(float s) => Player.Frames((int)System.Math.Round(s / Player.FrameTime));
+
+   /// <summary>The flight level with the flight started and the engine running; the helicopter.</summary>
+   public static Transform Flying()
+   {
+      Start("NivelHumo");
+      Tap("Start");
+      Seconds(2.2f);
+      return Find("Helicoptero").transform;
+   }
+
+   /// <summary>The screen point of a stick's knob pushed by (x, y) (1 = the stick's edge, where the input reads 1).</summary>
+   public static Vector2 Knob(string stick, float x, float y)
+   {
+      Vector3 world = Find(stick).transform.TransformPoint(new Vector3(x * 50, y * 50, 0));
+      Vector3 s = Find("Camera").GetComponent<Camera>().WorldToScreenPoint(world);
+      return new Vector2(s.x, s.y);
+   }
+
+   public static void Hold(string stick, float x, float y) => Player.SetTouches(new Touch(0, Knob(stick, x, y), TouchPhase.Began));
+   public static void Move(string stick, float x, float y) => Player.SetTouches(new Touch(0, Knob(stick, x, y), TouchPhase.Moved));
+
+   public static void Release()
+   {
+      Player.SetTouches();
+      Player.Frame();
+   }
 }
