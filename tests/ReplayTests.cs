@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -13,6 +14,11 @@ public class ReplayTests
    public void R1_EachRecordedBodyGetsOnePosePerFrameAndTheTimeListGrows()
    {
       Transform heli = Climbing();
+      // The level lists the flyer; the recorder's start walk registers it and its direct children, one component each.
+      Assert.Equal(new[] { heli.gameObject }, Recorder.ListaObjetosReplay);
+      Assert.Equal(new[] { "Helicoptero", "COM", "MainPropeller" }, Recorder.ListaActualObjetos.Take(3).Select(g => g.name));
+      Assert.All(Recorder.ListaActualObjetos.Skip(1), child => Assert.Equal(heli, child.transform.parent));
+      Assert.All(Recorder.ListaActualObjetos, body => Assert.Single(body.GetComponents<ReplayGO_Component>()));
       int keys = Recorder.NumeroKeys;
       Play.Seconds(0.5f);
       Assert.Equal(keys + 25, Recorder.NumeroKeys);

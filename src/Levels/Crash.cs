@@ -22,7 +22,6 @@ public static partial class Levels
       Part( helicoptero, "Rotor", new Vector3( 0, 1, -6 ) );
       Part( helicoptero, "PataIzquierda", new Vector3( -1, -1, 0 ) );
       Part( helicoptero, "PataDerecha", new Vector3( 1, -1, 0 ) );
-      if ( helicoptero.GetComponent<ReplayGO_Component>( ) == null ) helicoptero.AddComponent<ReplayGO_Component>( );
       helicoptero.AddComponent<Helicoptero_Component>( );
 
       if ( GameObject.Find( "EveryplayInit" ) == null ) Make( "EveryplayInit", null, Vector3.zero );

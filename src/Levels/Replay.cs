@@ -5,19 +5,19 @@ public static partial class Levels
    /// <summary>
    /// The replay's part of a flight level, called by the flight layout once it has made "Canvas"
    /// (with "PanelReplay") and the flyer "Helicoptero". Adds what the RepeticionesEveryPlay, ReplayGO
-   /// and Humo graphs look up: "EveryplayInit" with the recorder (the flyer recorded from the flight's
-   /// start), the replay panel ("ReplayScrollbar" with its handle "HandleReplay", ReplayPrincipio,
-   /// Play, Stop, ReplayFin, Atras), the end-of-flight buttons VerReplay and ShowEveryplay, the
-   /// Everyplay buttons RecStart, RecStop and ShareEveryplay, the sticks the replay view hides
-   /// ("StickPitchRoll", "StickThrottleYaw"), "Musica", and two smoke columns.
+   /// and Humo graphs look up: "EveryplayInit" with the recorder, whose ListaObjetosReplay lists the
+   /// flyer (the recorder's start walk registers it and its children), the replay panel
+   /// ("ReplayScrollbar" with its handle "HandleReplay", ReplayPrincipio, Play, Stop, ReplayFin,
+   /// Atras), the end-of-flight buttons VerReplay and ShowEveryplay, the Everyplay buttons RecStart,
+   /// RecStop and ShareEveryplay, the sticks the replay view hides ("StickPitchRoll",
+   /// "StickThrottleYaw"), "Musica", and two smoke columns.
    /// </summary>
    static void ReplayObjects( GameObject canvas, GameObject helicoptero )
    {
-      if ( helicoptero.GetComponent<ReplayGO_Component>( ) == null ) helicoptero.AddComponent<ReplayGO_Component>( );
       GameObject everyplay = GameObject.Find( "EveryplayInit" );
       if ( everyplay == null ) everyplay = Make( "EveryplayInit", null, Vector3.zero );
       RepeticionesEveryPlay recorder = everyplay.AddComponent<RepeticionesEveryPlay_Component>( ).ExposedVariables;
-      recorder.ListaActualObjetos = new GameObject[] { helicoptero };
+      recorder.ListaObjetosReplay = new GameObject[] { helicoptero };
 
       Transform found = canvas.transform.Find( "PanelReplay" );
       GameObject panel = found != null ? found.gameObject : Make( "PanelReplay", canvas, Vector3.zero );
