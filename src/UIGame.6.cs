@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
+using MotorControl;
 
 public partial class UIGame : uScriptLogic
 {

@@ -3,55 +3,6 @@ using UnityEngine;
 
 public partial class UIGame : uScriptLogic
 {
-   /// <summary>The finger holding each stick's knob, kept while it stays down, even off the stick.</summary>
-   private Dictionary<UnityEngine.RectTransform, int> stickFinger = new Dictionary<UnityEngine.RectTransform, int>();
-
-   /// <summary>
-   /// Where the knob of a stick is, in the stick's own rectangle units from its pivot. The knob
-   /// follows the finger held on the stick, so this is the point under the first touch still down
-   /// that is inside the stick's rectangle or that took the knob there and slid off (then the
-   /// offset passes the edge and the graph's clamp to ±1 holds it at full deflection), as seen
-   /// through the UI camera the graph's other rectangle tests use ("Camera"; none for an overlay
-   /// canvas). With no finger on it the knob is at rest and the offset is zero. It stands in for the
-   /// GetPosition of the stick package the graph plugged (only its `using` was left), reading the
-   /// touches itself.
-   /// </summary>
-   private UnityEngine.Vector2 GetPosition(UnityEngine.RectTransform trans)
-   {
-      if (null == trans)
-      {
-         return UnityEngine.Vector2.zero;
-      }
-      UnityEngine.Camera cam = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_cam_125;
-      foreach (UnityEngine.Touch touch in UnityEngine.Input.touches)
-      {
-         if (touch.phase == UnityEngine.TouchPhase.Ended || touch.phase == UnityEngine.TouchPhase.Canceled)
-         {
-            continue;
-         }
-         int finger;
-         bool held = touch.phase != UnityEngine.TouchPhase.Began && stickFinger.TryGetValue(trans, out finger) && finger == touch.fingerId;
-         if (!held && !UnityEngine.RectTransformUtility.RectangleContainsScreenPoint(trans, touch.position, cam))
-         {
-            continue;
-         }
-         stickFinger[trans] = touch.fingerId;
-         UnityEngine.Vector3 point = new UnityEngine.Vector3(touch.position.x, touch.position.y, 0f);
-         if (null != cam)
-         {
-            // The point of the stick's plane under the finger.
-            UnityEngine.Ray ray = cam.ScreenPointToRay(point);
-            UnityEngine.Vector3 normal = trans.rotation * UnityEngine.Vector3.forward;
-            float distance = UnityEngine.Vector3.Dot(trans.position - ray.origin, normal) / UnityEngine.Vector3.Dot(ray.direction, normal);
-            point = ray.GetPoint(distance);
-         }
-         UnityEngine.Vector3 local = trans.InverseTransformPoint(point);
-         return new UnityEngine.Vector2(local.x, local.y);
-      }
-      stickFinger.Remove(trans);
-      return UnityEngine.Vector2.zero;
-   }
-
    /// <summary>
    /// Each frame starts here from OnUpdate_96: the left stick "StickIzq" gives yaw (X) and
    /// throttle (Y), the right stick "StickDer" gives roll (X) and pitch (Y).
@@ -59,7 +10,7 @@ public partial class UIGame : uScriptLogic
    private void Relay_GetPosition_159()
    {
       this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_trans_159 = (UnityEngine.RectTransform)local_158_UnityEngine_RectTransform;
-      this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_159 = (UnityEngine.Vector2) GetPosition(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_trans_159 );
+      this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_159 = (UnityEngine.Vector2) MotorControl.TouchStick.GetPosition(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_trans_159 );
       this.local_160_UnityEngine_Vector2 = (UnityEngine.Vector2)method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_159;
       Relay_In_161();
    }
@@ -148,7 +99,7 @@ public partial class UIGame : uScriptLogic
    private void Relay_GetPosition_189()
    {
       this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_trans_189 = (UnityEngine.RectTransform)local_182_UnityEngine_RectTransform;
-      this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_189 = (UnityEngine.Vector2) GetPosition(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_trans_189 );
+      this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_189 = (UnityEngine.Vector2) MotorControl.TouchStick.GetPosition(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_trans_189 );
       this.local_190_UnityEngine_Vector2 = (UnityEngine.Vector2)method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_189;
       Relay_In_188();
    }
