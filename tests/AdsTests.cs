@@ -117,14 +117,14 @@ public class AdsTests
    {
       Start(Levels.Table, "MainMenu");
       GameObject ear = Play.Find("Interstitials");
-      uScriptCustomEvent.BroadcastCustomEvent("InterstitialReady", null, ear);
+      uScriptCustomEvent.SendCustomEvent("InterstitialReady", null, ear, uScriptCustomEvent.SendGroup.All);
       heard.Clear();
       Load("MainMenu");
       Load("MainMenu");                   // first "API": an interstitial is shown and the next one asked for
       Assert.Equal(new[] { "ShowInterstitial", "RequestInterstitial" }, heard);
       Assert.Empty(Advertisement.Shown);
 
-      uScriptCustomEvent.BroadcastCustomEvent("InterstitialNotReady", null, ear);
+      uScriptCustomEvent.SendCustomEvent("InterstitialNotReady", null, ear, uScriptCustomEvent.SendGroup.All);
       heard.Clear();
       for (int i = 0; i < 6; i++) Load("MainMenu");   // second "API" (Unity Ads path), third (interstitial path)
       Assert.Equal(new[] { "RequestInterstitial" }, heard);

@@ -273,7 +273,7 @@ public class EditorTests
       Assert.Null( Play.Find( "PanelGuardar" ) );
       Assert.NotNull( Play.Find( "PanelObjetos" ) );
       Assert.False( File.Exists( Path.Combine( Player.DataFolder, "casa" ) ) );
-      Assert.False( PlayerPrefs.HasKey( "NombreSave" ) );
+      Assert.Null( PlayerPrefs.GetString( "NombreSave", null ) );
    }
 
    [Fact]
@@ -282,7 +282,7 @@ public class EditorTests
       Play.Start( "Editor" );
       Place( "Cono" );
       Save( "" );
-      Assert.False( PlayerPrefs.HasKey( "NombreSave" ) );
+      Assert.Null( PlayerPrefs.GetString( "NombreSave", null ) );
       Assert.Empty( Directory.Exists( Player.DataFolder ) ? Directory.GetFiles( Player.DataFolder ) : new string[0] );
       Assert.NotNull( Play.Find( "PanelGuardar" ) );
    }

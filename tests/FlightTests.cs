@@ -59,11 +59,11 @@ public class FlightTests
       Assert.True(heli.eulerAngles.y > 10);
       Assert.True(Tilt("StickIzquierdo3D", 270, 36));
 
-      float pitch = Mathf.DeltaAngle(0, heli.eulerAngles.x);
+      float pitch = Signed(heli.eulerAngles.x);
       Play.Hold("StickDer", 0, 0.8f);
       Play.Seconds(0.2f);
       Assert.Equal(0.8f, Chopper.pitchInput, 2);
-      Assert.True(Mathf.DeltaAngle(0, heli.eulerAngles.x) > pitch + 3); // nose down
+      Assert.True(Signed(heli.eulerAngles.x) > pitch + 3); // nose down
       Assert.True(Tilt("StickDerecho3D", 270 - 36, 0));
       Play.Release();
       Assert.True(Chopper.motorInput == 0 && Chopper.yawInput == 0 && Chopper.rollInput == 0 && Chopper.pitchInput == 0);
@@ -85,7 +85,7 @@ public class FlightTests
       Transform rotor = Play.Find("MainPropellerSpinning").transform;
       Quaternion before = rotor.rotation;
       Player.Frame();
-      Assert.Equal(Mathf.Abs(Mathf.DeltaAngle(0, c.PropellerRPM)), Quaternion.Angle(before, rotor.rotation), 0);
+      Assert.Equal(Mathf.Abs(Signed(c.PropellerRPM)), Quaternion.Angle(before, rotor.rotation), 0);
 
       Play.Hold("StickIzq", 0, 0.8f);
       Play.Seconds(3);
@@ -276,7 +276,9 @@ public class FlightTests
    static float Flare(string name) => Play.Find(name).GetComponent<LensFlare>().brightness;
    static float Volume(string name) => Play.Find(name).GetComponent<AudioSource>().volume;
    static object Local(string field) => typeof(UIGame).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ui);
-   static float Bank(Transform t) => Mathf.DeltaAngle(0, t.eulerAngles.z);
+   static float Bank(Transform t) => Signed(t.eulerAngles.z);
+   /// <summary>An angle in degrees as -180..180.</summary>
+   static float Signed(float degrees) => Mathf.Repeat(degrees + 180, 360) - 180;
 
 
    /// <summary>Whether a 3D stick shows the tilt of world euler angles (x, y, 0).</summary>

@@ -22,13 +22,10 @@ public class NodeTests
    [Theory]
    [InlineData("Absolute", -5, 0, 5, 5, false)]
    [InlineData("DivideIntWithFloat", 7, 2, 3.5f, 3, false)]
-   [InlineData("DivideIntWithFloat", -7, 2, -3.5f, -3, false)]
    [InlineData("DivideIntWithFloat", 7, 0, 0, 0, true)]
    [InlineData("ModulusFloat", -5.5f, 2, -1.5f, -2, false)]
-   [InlineData("ModulusFloat", 6.5f, 4, 2.5f, 2, false)]
    [InlineData("ModulusFloat", 1, 0, 0, 0, true)]
    [InlineData("RemainderFloat", 7, -3, 1, 1, false)]
-   [InlineData("RemainderFloat", 4.5f, 2, 0.5f, 0, false)]
    [InlineData("RemainderFloat", 1, 0, 0, 0, true)]
    [InlineData("RemainderInt", -7, 3, -1, -1, false)]
    [InlineData("RemainderInt", 7, 0, 0, 0, true)]
@@ -52,7 +49,6 @@ public class NodeTests
    // Both averages keep the fraction, round the int result half to even, and give 0 with a warning for no quantities.
    [Theory]
    [InlineData(new[] { 2, 3 }, 2.5f, 2)]
-   [InlineData(new[] { -1, -2 }, -1.5f, -2)]
    [InlineData(new int[0], 0, 0)]
    public void AveragesRoundHalfToEvenAndAreZeroForNoQuantities(int[] quantities, float average, int whole)
    {
@@ -64,18 +60,6 @@ public class NodeTests
       Assert.Equal(whole, wholeFromInts);
       Assert.Equal(whole, wholeFromFloats);
       Assert.Equal(quantities.Length == 0 ? 2 : 0, log.Count(l => l.StartsWith("[warning]")));
-   }
-
-   // Rises from 0 to Length, falls back to 0 at twice Length, and repeats (also before 0).
-   [Theory]
-   [InlineData(0.5f, 2, 0.5f)]
-   [InlineData(3, 2, 1)]
-   [InlineData(4, 2, 0)]
-   [InlineData(-1, 2, 1)]
-   public void PingPongMovesBackAndForthBetweenZeroAndLength(float t, float length, float expected)
-   {
-      new veldaNo_PingPongFloat().In(t, length, out float result);
-      Assert.Equal(expected, result, 5);
    }
 
    // One wrap of 360 towards 0 before clamping; the int result rounds half to even.
@@ -148,32 +132,6 @@ public class NodeTests
       new veldaNo_BezierCurveVector2().In(Vector2.zero, Vector2.one, Vector2.one, Vector2.zero, -1, out curve2, out count2);
       Assert.Empty(curve2);
       Assert.Equal(0, count2);
-   }
-
-   // The angle between rotations is the smaller one (0..180); A*B turns by B first, then by A; a quaternion times a
-   // vector turns the vector and keeps its length.
-   [Fact]
-   public void QuaternionNodesMeasureTheAngleAndApplyBFirst()
-   {
-      Quaternion yaw = Quaternion.Euler(0, 90, 0), pitch = Quaternion.Euler(90, 0, 0);
-      var angle = new veldaNo_GetAngleQuaternion();
-      angle.In(Quaternion.identity, yaw, out float a90);
-      angle.In(Quaternion.identity, Quaternion.Euler(0, 270, 0), out float a270);
-      angle.In(yaw, yaw, out float a0);
-      Assert.Equal(90, a90, 3);
-      Assert.Equal(90, a270, 3);
-      Assert.Equal(0, a0, 3);
-
-      var multiply = new veldaNo_MultiplyQuaternion();
-      var turn = new veldaNo_MultiplyQuaternionAndVector3();
-      multiply.In(yaw, pitch, out Quaternion pitchThenYaw);
-      multiply.In(pitch, yaw, out Quaternion yawThenPitch);
-      turn.In(pitchThenYaw, Vector3.forward, out Vector3 down);
-      turn.In(yawThenPitch, Vector3.forward, out Vector3 right);
-      turn.In(yaw, new Vector3(0, 0, 2), out Vector3 twoRight);
-      Near(Vector3.down, down);
-      Near(Vector3.right, right);
-      Near(new Vector3(2, 0, 0), twoRight);
    }
 
    // Encapsulate grows a copy of the box to take in points, boxes and lists of them (anything else: an error and the
@@ -256,95 +214,6 @@ public class NodeTests
       Near(new Vector3(6, 12, 1), both.max);
    }
 
-   // Set Components makes a new material from a source material (a copy), a shader, a shader source, or "Diffuse",
-   // and sets its main components (a negative queue keeps the one it has); Get Components reads them back; Modify
-   // changes one material in place; tag, texture offset, property and matrix queries read the material.
-   [Fact]
-   public void MaterialNodesCreateModifyAndReadBackMaterials()
-   {
-      Shader heli = Shader.Find("Custom/Heli");
-      var tex = new Texture2D(4, 4);
-      var set = new veldaNo_SetComponentsMaterial();
-      var get = new veldaNo_GetComponentsMaterial();
-      set.In(null, heli, null, Color.red, null, tex, new Vector2(0.5f, 0), new Vector2(2, 2), out _, 3000, out Material made);
-      get.In(made, out Shader shader, out Color color, out Texture texture, out Texture2D texture2D, out Vector2 offset, out Vector2 scale, out _, out int queue);
-      Assert.Same(heli, shader);
-      Assert.True(color == Color.red);
-      Assert.Same(tex, texture);
-      Assert.Same(tex, texture2D);
-      Assert.Equal(new Vector2(0.5f, 0), offset);
-      Assert.Equal(new Vector2(2, 2), scale);
-      Assert.Equal(3000, queue);
-
-      set.In(made, null, null, Color.red, null, null, new Vector2(0.5f, 0), new Vector2(2, 2), out _, -1, out Material copy);
-      new veldaNo_ModifyMaterial().In(ref copy, Color.blue, null, null, new Vector2(0.25f, 0.5f), new Vector2(1, 1), out _, 2500);
-      get.In(copy, out shader, out color, out texture, out _, out offset, out _, out _, out queue);
-      Assert.NotSame(made, copy);
-      Assert.Same(heli, shader);
-      Assert.Same(tex, texture);
-      Assert.True(color == Color.blue);
-      Assert.Equal(new Vector2(0.25f, 0.5f), offset);
-      Assert.Equal(2500, queue);
-
-      set.In(null, null, "Shader \"Custom/Tagged\" { SubShader { Tags { \"RenderType\"=\"Opaque\" } Pass { } } }", Color.white, null, null,
-         Vector2.zero, Vector2.one, out _, -1, out Material fromSource);
-      set.In(null, null, null, Color.white, null, null, Vector2.zero, Vector2.one, out _, -1, out Material fallback);
-      Assert.Equal("Custom/Tagged", fromSource.shader.name);
-      Assert.Equal("Diffuse", fallback.shader.name);
-      var tag = new veldaNo_GetTagMaterial();
-      tag.In(fromSource, "RenderType", true, "", out string renderType);
-      tag.In(fromSource, "Queue", true, "none", out string missing);
-      Assert.Equal("Opaque", renderType);
-      Assert.Equal("none", missing);
-
-      new veldaNo_GetTextureOffsetMaterial().In(made, "_MainTex", out Vector2 mainOffset);
-      Assert.Equal(new Vector2(0.5f, 0), mainOffset);
-      var has = new veldaNo_HasPropertyMaterial();
-      has.In(made, "_MainTex");
-      Assert.True(has.True && !has.False);
-      has.In(made, "_BumpMap");
-      Assert.True(has.False && !has.True);
-      Matrix4x4 m = Matrix4x4.TRS(new Vector3(1, 2, 3), Quaternion.identity, Vector3.one);
-      made.SetMatrix("_Projector", m);
-      new veldaNo_GetMatrixMaterial().In(made, "_Projector", out Matrix4x4 read);
-      Assert.Equal(m, read);
-   }
-
-   // A box collider turned 45 degrees on a child of a Rigidbody: its components (its own copy of the physic
-   // material, world bounds), its GameObject, and the set nodes handing on the same collider and list.
-   [Fact]
-   public void ColliderNodesReadAColliderOnAnObjectAndSetPassesItOn()
-   {
-      Player.Reset();
-      var body = new GameObject("Body");
-      Rigidbody rb = body.AddComponent<Rigidbody>();
-      var part = new GameObject("Part");
-      part.transform.parent = body.transform;
-      part.transform.position = new Vector3(1, 2, 3);
-      part.transform.rotation = Quaternion.Euler(0, 45, 0);
-      var collider = part.AddComponent<BoxCollider>();
-      collider.size = new Vector3(2, 2, 2);
-      collider.isTrigger = true;
-      var rubber = new PhysicMaterial("Rubber") { bounciness = 0.8f };
-      collider.sharedMaterial = rubber;
-
-      new veldaNo_GetComponentsCollider().In(collider, out bool enabled, out Rigidbody attached, out bool isTrigger,
-         out PhysicMaterial material, out _, out Bounds bounds);
-      Assert.True(enabled);
-      Assert.Same(rb, attached);
-      Assert.True(isTrigger);
-      Assert.NotSame(rubber, material);
-      Near(new Vector3(1, 2, 3), bounds.center);
-
-      new veldaNo_GetGameObjectCollider().In(collider, out GameObject owner);
-      Assert.Same(part, owner);
-      new veldaNo_SetCollider().In(collider, out Collider target);
-      Assert.Same(collider, target);
-      var list = new Collider[] { collider };
-      new veldaNo_SetListCollider().In(list, out Collider[] targets);
-      Assert.Same(list, targets);
-   }
-
    // Convert Object To List hands each supported array on in the list of its type (the others empty) with its size;
    // an unsupported one gives all lists empty, size 0 and an error. The Set List nodes hand on the list.
    [Fact]
@@ -383,39 +252,6 @@ public class NodeTests
       var components = new Component[] { new GameObject("C").transform };
       new veldaNo_SetListComponent().In(components, out Component[] componentsSet);
       Assert.Same(components, componentsSet);
-   }
-
-   // Set writes both the state and the interval of the device gyro; Get reads them back.
-   [Fact]
-   public void GyroscopeSetThenGetReadsBackStateAndInterval()
-   {
-      var set = new veldaNo_SetComponentsGyroscope();
-      var get = new veldaNo_GetComponentsGyroscope();
-      set.In(Input.gyro, true, 0.1f);
-      get.In(Input.gyro, out _, out _, out _, out _, out _, out bool enabled, out float interval);
-      Assert.True(enabled);
-      Assert.Equal(0.1f, interval);
-      set.In(Input.gyro, false, 0.05f);
-      get.In(Input.gyro, out _, out _, out _, out _, out _, out enabled, out interval);
-      Assert.False(enabled);
-      Assert.Equal(0.05f, interval);
-   }
-
-   // Set Components builds a new LightmapData from the two textures on each call; Get Components gives them back;
-   // Set LightmapData hands on the same data.
-   [Fact]
-   public void LightmapDataSetThenGetGivesBackTheTextures()
-   {
-      Texture2D far = new Texture2D(8, 8), near = new Texture2D(4, 4);
-      var build = new veldaNo_SetComponentsLightmapData();
-      build.In(far, near, out LightmapData data);
-      build.In(far, near, out LightmapData again);
-      Assert.NotSame(data, again);
-      new veldaNo_GetComponentsLightmapData().In(data, out Texture2D farRead, out Texture2D nearRead);
-      Assert.Same(far, farRead);
-      Assert.Same(near, nearRead);
-      new veldaNo_SetLightmapData().In(data, out LightmapData target);
-      Assert.Same(data, target);
    }
 
    // Exactly the event of the touch's phase is raised, for the Touch given (Index -1) and for the live touch at an

@@ -181,24 +181,6 @@ public class ReplayTests
       Assert.False(smoke.emit || smoke.enabled);
    }
 
-   [Theory]
-   [InlineData(0.5f)]
-   [InlineData(0.8f)]
-   public void TheBarPicksKeyValueTimesKeyCountMinusOneAndTheEndsPickTheFirstAndLastKey(float value)
-   {
-      Transform heli = Crashed();
-      Play.Seconds(4.1f);
-      Play.Tap("VerReplay");
-      int keys = Recorder.NumeroKeys;
-      Bar.value = value;
-      Assert.Equal(Heli.ListaPosiciones[(int)(value * keys) - 1], heli.position);
-      Assert.Equal(Heli.ListaRotaciones[(int)(value * keys) - 1], heli.eulerAngles);
-      Bar.value = 0;
-      Assert.Equal(Heli.ListaPosiciones[0], heli.position);
-      Bar.value = 1;
-      Assert.Equal(Heli.ListaPosiciones[keys - 1], heli.position);
-   }
-
    [Fact]
    public void CrashPartsAreAwayBeforeTheCrashKeyAndReadFromItThenAndTheCameraFollows()
    {

@@ -9,11 +9,6 @@ public static class uScriptCustomEvent
     // sent so and are heard by the graphs on other objects (the recorder on "EveryplayInit", the helicopter).
     public enum SendGroup { Parents, Children, All, Self, ThisGameObject }
 
-    public static void BroadcastCustomEvent(string eventName, object eventData, GameObject sender)
-    {
-        SendCustomEvent(eventName, eventData, sender, SendGroup.All);
-    }
-
     // Every uScript_CustomEvent of the group (on active objects) gets CustomEvent, in object order.
     public static void SendCustomEvent(string eventName, object eventData, GameObject sender, SendGroup group)
     {
@@ -31,7 +26,7 @@ public static class uScriptCustomEvent
             else if (group == SendGroup.Children)
                 AddChildren(sender.transform, objects);
         }
-        var args = new uScript_CustomEvent.CustomEventBoolArgs(eventName, eventData, sender);
+        var args = new uScript_CustomEvent.CustomEventBoolArgs(eventName, sender);
         var listeners = new List<uScript_CustomEvent>();
         foreach (GameObject go in objects)
             if (go != null && go.activeInHierarchy) listeners.AddRange(go.GetComponents<uScript_CustomEvent>());

@@ -7,11 +7,10 @@ public class uScript_CustomEvent : MonoBehaviour
     public class CustomEventBoolArgs : EventArgs
     {
         public string EventName { get; private set; }
-        public object EventData { get; private set; }
         public GameObject Sender { get; private set; }
-        public CustomEventBoolArgs(string eventName, object eventData, GameObject sender)
+        public CustomEventBoolArgs(string eventName, GameObject sender)
         {
-            EventName = eventName; EventData = eventData; Sender = sender;
+            EventName = eventName; Sender = sender;
         }
     }
 

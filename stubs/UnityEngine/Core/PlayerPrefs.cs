@@ -48,11 +48,6 @@ namespace UnityEngine
         public static void SetInt(string key, int value) { Set(key, value); }
         public static void SetString(string key, string value) { Set(key, value); }
 
-        public static bool HasKey(string key)
-        {
-            return Prefs.ContainsKey(key);
-        }
-
         public static void Save()
         {
             var saved = new Saved();

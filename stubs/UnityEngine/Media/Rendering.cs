@@ -208,11 +208,6 @@ namespace UnityEngine
             return matrices.TryGetValue(propertyName, out m) ? m : Matrix4x4.identity;
         }
 
-        public void SetMatrix(string propertyName, Matrix4x4 value)
-        {
-            matrices[propertyName] = value;
-        }
-
         /// <summary>The shader's value for the tag, or defaultValue when the shader does not declare it.</summary>
         public string GetTag(string tag, bool searchFallbacks, string defaultValue)
         {

@@ -150,16 +150,11 @@ namespace UnityEngine
 
     public class PhysicMaterial : Object
     {
-        public float dynamicFriction { get; set; } = 0.6f;
-        public float staticFriction { get; set; } = 0.6f;
-        public float bounciness { get; set; }
-
         public PhysicMaterial() { }
         public PhysicMaterial(string name) { this.name = name; }
         internal PhysicMaterial(PhysicMaterial o)
         {
             name = o.name + " (Instance)";
-            dynamicFriction = o.dynamicFriction; staticFriction = o.staticFriction; bounciness = o.bounciness;
         }
     }
 

@@ -5,7 +5,6 @@ namespace UnityEngine
     {
         public Rigidbody connectedBody { get; set; }
         public float breakForce { get; set; } = Mathf.Infinity;
-        public float breakTorque { get; set; } = Mathf.Infinity;
         public bool enableCollision { get; set; }
 
         // The pose relative to connectedBody (or the world), taken before the first physics step (a copy takes its own).
@@ -41,7 +40,7 @@ namespace UnityEngine
         }
 
         // After the bodies moved: the force (and torque) that would keep this body at its held pose. Past
-        // breakForce or breakTorque the joint breaks (OnJointBreak(force) to the object, then the joint is removed);
+        // breakForce the joint breaks (OnJointBreak(force) to the object, then the joint is removed);
         // otherwise the body is put back at that pose and moves with what holds it.
         internal void Hold(float dt)
         {
@@ -62,8 +61,7 @@ namespace UnityEngine
             else { pos = relPos; rot = relRot; }
 
             float f = rb.mass * Mathf.Max((v - rb.velocity).magnitude / dt, (pos - t.position).magnitude / (dt * dt));
-            float tq = rb.MaxInertia * (w - rb.angularVelocity).magnitude / dt;
-            if (f > breakForce || tq > breakTorque)
+            if (f > breakForce)
             {
                 gameObject.SendMessage("OnJointBreak", f, SendMessageOptions.DontRequireReceiver);
                 broken = true;

@@ -11,7 +11,6 @@ namespace UnityEngine
         public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
 
         public static Vector3 gravity = new Vector3(0f, -9.81f, 0f);
-        public static bool queriesHitTriggers = true;
 
         // Pairs touching after the last step, keyed by the two colliders' instance ids (smaller first).
         static readonly Dictionary<(int, int), Pair> touching = new Dictionary<(int, int), Pair>();
@@ -26,7 +25,6 @@ namespace UnityEngine
         internal static void Reset()
         {
             gravity = new Vector3(0f, -9.81f, 0f);
-            queriesHitTriggers = true;
             touching.Clear();
         }
 
@@ -135,7 +133,7 @@ namespace UnityEngine
         }
 
         static bool Hits(Collider c, int layerMask)
-            => (layerMask & (1 << c.gameObject.layer)) != 0 && (queriesHitTriggers || !c.isTrigger);
+            => (layerMask & (1 << c.gameObject.layer)) != 0 ;
 
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
         {

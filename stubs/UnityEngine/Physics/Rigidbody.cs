@@ -29,7 +29,6 @@ namespace UnityEngine
         public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
         public bool detectCollisions { get; set; } = true;
-        public bool freezeRotation { get; set; }
         public Quaternion inertiaTensorRotation { get; set; } = Quaternion.identity;
 
         public Vector3 velocity { get => m_Velocity; set { m_Velocity = value; sleeping = false; } }
@@ -123,7 +122,6 @@ namespace UnityEngine
             Vector3 l = Quaternion.Inverse(r) * worldTorque, i = inertiaTensor;
             return r * new Vector3(l.x / i.x, l.y / i.y, l.z / i.z);
         }
-        internal float MaxInertia { get { Vector3 i = inertiaTensor; return Mathf.Max(i.x, Mathf.Max(i.y, i.z)); } }
 
         // Box (in the body's local space) around the corners of the colliders on this object and below it.
         bool ColliderBox(out Vector3 center) => ColliderBox(out center, out _);
@@ -153,8 +151,7 @@ namespace UnityEngine
             if (isKinematic || sleeping) return;
             if (useGravity) acc += Physics.gravity;
             m_Velocity = (m_Velocity + acc * dt) * (1f / (1f + drag * dt));
-            if (freezeRotation) m_AngularVelocity = Vector3.zero;
-            else angularVelocity = (m_AngularVelocity + angAcc * dt) * (1f / (1f + angularDrag * dt));
+            angularVelocity = (m_AngularVelocity + angAcc * dt) * (1f / (1f + angularDrag * dt));
 
             Transform t = transform;
             Vector3 com = t.TransformPoint(centerOfMass);
