@@ -299,13 +299,14 @@ GOEditar = logic_veldaNo_ConvertObjectToGameObject_GameObjectValue_592;
 
 		/// <summary>
 		/// WriteAllText creates or overwrites the file at NombreSave with the whole SaveFile
-		/// string. It throws when the folder is missing or the path is null, and in that case
-		/// Relay_Active_813 does not run.
+		/// string, once the file's folder is made if it is missing. It throws when the path is
+		/// null, and in that case Relay_Active_813 does not run.
 		/// </summary>
 		private void Relay_WriteAllText_624()
 		{
 			method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_path_624 = NombreSave;
 			method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_contents_624 = SaveFile;
+			System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_path_624));
 			System.IO.File.WriteAllText(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_path_624, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_contents_624);
 			Relay_Active_813();
 		}

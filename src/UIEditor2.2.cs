@@ -193,21 +193,20 @@ public partial class @UIEditor2 : uScriptLogic
    private UnityEngine.Vector2 local_825_UnityEngine_Vector2 = new UnityEngine.Vector2(0.0f,0.0f);
    private string local_832_System_String = "/";
    /// <summary>
-   /// The save path's folder part (833, 838), matched by the load path's (852, 844): empty, so the
-   /// file is persistentDataPath/name. "editor" and "/" named a folder that nothing creates, so the
-   /// write threw.
+   /// The literal "editor" is joined into the save path. It is repeated in another field, and the
+   /// two must match for load to find what save wrote.
    /// </summary>
-   private string local_833_System_String = "";
+   private string local_833_System_String = "editor";
    private string local_834_System_String = "";
    private string local_837_System_String = "";
-   private string local_838_System_String = "";
+   private string local_838_System_String = "/";
    private string local_839_System_String = "";
    private string local_843_System_String = "/";
-   private string local_844_System_String = "";
+   private string local_844_System_String = "/";
    private string local_846_System_String = "";
    private string local_848_System_String = "";
    private string local_850_System_String = "";
-   private string local_852_System_String = "";
+   private string local_852_System_String = "editor";
    private UnityEngine.Vector3 local_9_UnityEngine_Vector3 = new UnityEngine.Vector3(0.0f,0.0f,0.0f);
    private UnityEngine.Vector3 local_90_UnityEngine_Vector3 = new UnityEngine.Vector3(0.0f,0.0f,0.0f);
    private string local_NombreObjeto_System_String = "";

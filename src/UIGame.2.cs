@@ -16,16 +16,12 @@ public partial class UIGame : uScriptLogic
     private UnityEngine.Vector2 local_131_UnityEngine_Vector2 = new Vector2( (float)0, (float)0 );
     private UnityEngine.Touch local_135_UnityEngine_Touch = default(UnityEngine.Touch);
     private string local_145_System_String = "/";
-    /// <summary>
-    /// The load path's folder part (148, 155), as the editor's save path's: empty, so the path is
-    /// persistentDataPath/name, the file the editor writes ("editor/" named a folder nothing makes).
-    /// </summary>
-    private string local_148_System_String = "";
+    private string local_148_System_String = "/";
     private string local_149_System_String = System.String.Empty;
     private string local_150_System_String = System.String.Empty;
     private string local_151_System_String = System.String.Empty;
     private string local_153_System_String = System.String.Empty;
-    private string local_155_System_String = "";
+    private string local_155_System_String = "editor";
     private string local_157_System_String = System.String.Empty;
     private UnityEngine.Vector2 local_160_UnityEngine_Vector2 = new Vector2( (float)0, (float)0 );
     private string local_17_System_String = "Click";

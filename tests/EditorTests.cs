@@ -62,7 +62,7 @@ public class EditorTests
    /// <summary>The saved file's entries: name, position and rotation per object.</summary>
    static List<(string name, Vector3 position, Vector3 rotation)> Entries( string file )
    {
-      string[] parts = File.ReadAllText( Path.Combine( Player.DataFolder, file ) ).Split( ';' );
+      string[] parts = File.ReadAllText( Path.Combine( Player.DataFolder, "editor", file ) ).Split( ';' );
       var entries = new List<(string, Vector3, Vector3)>( );
       for ( int i = 0; i + 2 < parts.Length; i += 3 )
          entries.Add( (parts[i], Vector( parts[i + 1] ), Vector( parts[i + 2] )) );
@@ -272,7 +272,7 @@ public class EditorTests
       Play.Tap( "GuardarCancelar" );
       Assert.Null( Play.Find( "PanelGuardar" ) );
       Assert.NotNull( Play.Find( "PanelObjetos" ) );
-      Assert.False( File.Exists( Path.Combine( Player.DataFolder, "casa" ) ) );
+      Assert.False( File.Exists( Path.Combine( Player.DataFolder, "editor", "casa" ) ) );
       Assert.Null( PlayerPrefs.GetString( "NombreSave", null ) );
    }
 
@@ -283,7 +283,7 @@ public class EditorTests
       Place( "Cono" );
       Save( "" );
       Assert.Null( PlayerPrefs.GetString( "NombreSave", null ) );
-      Assert.Empty( Directory.Exists( Player.DataFolder ) ? Directory.GetFiles( Player.DataFolder ) : new string[0] );
+      Assert.Empty( Directory.Exists( Path.Combine( Player.DataFolder, "editor" ) ) ? Directory.GetFiles( Path.Combine( Player.DataFolder, "editor" ) ) : new string[0] );
       Assert.NotNull( Play.Find( "PanelGuardar" ) );
    }
 

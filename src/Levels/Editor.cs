@@ -30,7 +30,8 @@ public static partial class Levels
       GameObject suelo = Make( "Suelo", null, new Vector3( 0, -0.5f, 0 ) );
       suelo.layer = 10;
       suelo.AddComponent<BoxCollider>( ).size = new Vector3( 1000, 1, 1000 );
-      GameObject rotar = Make( "Rotar", null, new Vector3( 0, 0.1f, 0 ) );
+      // Out of view until the graph moves it to the prop being placed.
+      GameObject rotar = Make( "Rotar", null, new Vector3( -5000, 0.1f, -5000 ) );
       rotar.layer = 11;
       rotar.AddComponent<BoxCollider>( ).size = new Vector3( 16, 0.2f, 16 );
       Make( "RotarPivot", null, Vector3.zero );

@@ -17,7 +17,7 @@ public static partial class Levels
       Button( "Atras", archivos, new Vector3( 0, -200, 0 ) );
       Make( "Loading", canvas, Vector3.zero );
       Sound( "Musica", null, 60, true ).GetComponent<AudioSource>( ).Play( );
-      Sound( "SonidoClick", null, 0.2f, false );
+      Sound( "SonidoClick", null, 0.2f, false ).GetComponent<AudioSource>( ).playOnAwake = false;
       Master( ).AddComponent<UIMenu_Component>( );
       // The ads graph counts level starts across loads: one object for the whole run, made by the
       // first menu and kept from then on (a return to the menu finds it).
