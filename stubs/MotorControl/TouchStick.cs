@@ -56,12 +56,14 @@ namespace MotorControl
         static Camera ViewOf(RectTransform trans)
         {
             Camera seen = null;
+            float nearest = float.MaxValue;
             foreach (Camera c in Object.FindObjectsOfType<Camera>())
             {
                 Vector3 v = c.WorldToViewportPoint(trans.position);
-                if (c.enabled && v.z > 0f && v.x >= 0f && v.x <= 1f && v.y >= 0f && v.y <= 1f && (seen == null || v.z < seen.WorldToViewportPoint(trans.position).z))
+                if (c.enabled && v.z > 0f && v.z < nearest && v.x >= 0f && v.x <= 1f && v.y >= 0f && v.y <= 1f)
                 {
                     seen = c;
+                    nearest = v.z;
                 }
             }
             return seen;

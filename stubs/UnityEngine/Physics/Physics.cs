@@ -133,7 +133,7 @@ namespace UnityEngine
         }
 
         static bool Hits(Collider c, int layerMask)
-            => (layerMask & (1 << c.gameObject.layer)) != 0 ;
+            => (layerMask & (1 << c.gameObject.layer)) != 0;
 
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
         {
