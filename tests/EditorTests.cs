@@ -316,11 +316,7 @@ public class EditorTests
    public void AFlightLevelNotSetToItsDefaultLayoutRebuildsTheSavedOne( )
    {
       SaveTurnedCone( "casa" );
-      var table = new Dictionary<string, System.Action>
-      {
-         { "Vuelo", ( ) => { Levels.Table["NivelHumo"]( ); Play.Find( "Canvas" ).GetComponent<UIGame_Component>( ).ExposedVariables.NivelPorDefecto = false; } },
-      };
-      Player.Start( table, "Vuelo" );
+      Player.Start( Levels.Table, "NivelEditor" );
       Player.Frames( 2 );
       GameObject cone = Play.Find( "Cono(Clone)" );
       Assert.NotNull( cone );

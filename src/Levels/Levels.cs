@@ -14,6 +14,7 @@ public static partial class Levels
       { "Editor", Editor },
       { "NivelHumo", NivelHumo },
       { "NivelNoche", NivelNoche },
+      { "NivelEditor", NivelEditor },
       { "Demo", Demo },
       { "Hospital", Hospital },
       { "Casa", Casa },
