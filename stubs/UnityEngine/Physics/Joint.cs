@@ -39,7 +39,7 @@ namespace UnityEngine
             else { relPos = t.position; relRot = t.rotation; }
         }
 
-        // After the bodies moved: the force (and torque) that would keep this body at its held pose. Past
+        // After the bodies moved: the force that would keep this body at its held pose. Past
         // breakForce the joint breaks (OnJointBreak(force) to the object, then the joint is removed);
         // otherwise the body is put back at that pose and moves with what holds it.
         internal void Hold(float dt)
