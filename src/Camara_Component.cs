@@ -84,11 +84,11 @@ public class Camara_Component : MonoBehaviour {
                 if (!(noHorizontalInput && noVerticalInput))
                 {
                     // Right-axis rotation first, then up-axis. In this mode, a frame with no mouse
-                    // movement returns before the zoom is read.
+                    // movement and no scroll returns early.
                     this.transform.RotateAround(m_CameraTarget.transform.position, (this.transform.right * -1), v);
                     this.transform.RotateAround(m_CameraTarget.transform.position, this.transform.up, h);
                 }
-                else
+                else if (Mathf.Approximately(CrossPlatformInputManager.GetAxis("Mouse ScrollWheel"), 0))
                     return;
 
 
@@ -102,11 +102,11 @@ public class Camara_Component : MonoBehaviour {
                 if (!noZoom)
                 {
                     // Zoom is blocked when a ray forward or backward from the camera hits
-                    // anything. The step is 5 * zoomSpeed * zoom, 2.5 units at the defaults with
+                    // anything within the step. The step is 5 * zoomSpeed * zoom, 2.5 units at the defaults with
                     // zoom 1.
-                    if (Physics.Raycast(this.transform.position, forwardTrans))
+                    if (Physics.Raycast(this.transform.position, forwardTrans, forwardTrans.magnitude))
                         return;
-                    else if (Physics.Raycast(this.transform.position, backwardTrans))
+                    else if (Physics.Raycast(this.transform.position, backwardTrans, backwardTrans.magnitude))
                         return;
                     else
                         this.transform.position += this.transform.forward * 5 * zoomSpeed * zoom;

@@ -249,7 +249,7 @@ public class FlightTests
    }
 
    [Fact]
-   public void OrbitKeepsItsDistanceToMapaAndZoomsOnlyWhenNothingIsAlongTheView()
+   public void OrbitKeepsItsDistanceToMapaAndZoomsOnlyWhenNothingIsWithinAStep()
    {
       Play.Start("NivelHumo");
       Vector3 start = Cam.transform.position;
@@ -257,13 +257,19 @@ public class FlightTests
       Play.Seconds(0.2f);
       Assert.True(Vector3.Distance(start, Cam.transform.position) > 10);
       Assert.Equal(start.magnitude, Cam.transform.position.magnitude, 1);
+      Player.SetAxis("Mouse X", 0);
       Player.SetAxis("Mouse ScrollWheel", 1);
       Play.Seconds(0.2f);
-      Assert.Equal(start.magnitude, Cam.transform.position.magnitude, 1); // the helicopter is in view
+      Assert.True(Cam.transform.position.magnitude < start.magnitude - 5); // the helicopter is in view, farther than a step
+      Play.Seconds(2);
+      Vector3 stopped = Cam.transform.position;
+      Play.Seconds(0.2f);
+      Assert.Equal(stopped, Cam.transform.position); // the helicopter is within a step
       Play.Find("Helicoptero").GetComponent<BoxCollider>().enabled = false;
       Play.Find("Suelo").GetComponent<BoxCollider>().enabled = false;
-      Play.Seconds(0.2f);
-      Assert.True(Cam.transform.position.magnitude < start.magnitude - 5);
+      Play.Find("Helice").GetComponent<BoxCollider>().enabled = false;
+      Player.Frame();
+      Assert.Equal(2.5f, Vector3.Distance(stopped, Cam.transform.position), 1); // one step: 5 * zoomSpeed * scroll
    }
 
    // ---- helpers ----
