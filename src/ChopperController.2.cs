@@ -93,7 +93,7 @@ public class ChopperController : MonoBehaviour
     {
         chopperPitch = local.x;
         chopperRoll = local.z;
-        if ((chopperPitch < 1.0f || chopperPitch > -1.0f) || (chopperRoll < 1.0f || chopperRoll > -1.0f))
+        if (Mathf.Abs(Mathf.DeltaAngle(0.0f, chopperPitch)) > 1.0f || Mathf.Abs(Mathf.DeltaAngle(0.0f, chopperRoll)) > 1.0f)
         {
             // The timer falls 0.01 per physics step, not per second. From 2.0 it reaches zero
             // after 200 steps.
