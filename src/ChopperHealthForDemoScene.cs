@@ -23,7 +23,7 @@ public class ChopperHealthForDemoScene : MonoBehaviour
 	
 	private void OnCollisionEnter (Collision col)
 	{
-		if (col.relativeVelocity.magnitude > 10)
+		if (col.relativeVelocity.magnitude > 10 && !restartingNow)
 		{
 		DestroyChopper ();
 		}
@@ -64,8 +64,8 @@ public class ChopperHealthForDemoScene : MonoBehaviour
 
 	private void OnTriggerEnter (Collider collider)
 	{
-		if (collider.transform.tag == "WaterLevel"
-		|| collider.transform.tag == "OutOfBounds")
+		if (!restartingNow && (collider.transform.tag == "WaterLevel"
+		|| collider.transform.tag == "OutOfBounds"))
 		{
 		restartingNow = true;
 		// Water and out-of-bounds respawn with no explosion and without disabling the controller.

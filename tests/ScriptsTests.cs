@@ -9,7 +9,7 @@ public class ScriptsTests
 
    static void Near( Vector3 expected, Vector3 actual ) => Assert.True( Vector3.Distance( expected, actual ) < 1e-3f, expected + " != " + actual );
 
-   /// <summary>The demo 2.5 s in: engine running, chopper held at its spawn after its first fall (speed about 12).</summary>
+   /// <summary>The demo 2.5 s in: engine running, the chopper's wreck sinking after the crash of its first fall (speed about 12).</summary>
    static ChopperController DemoRunning( )
    {
       Play.Start( "Demo" );
@@ -58,7 +58,6 @@ public class ScriptsTests
    public void DemoCrashDetonatesAndRespawnsTwoSecondsLaterHeldForTwoMore( )
    {
       Play.Start( "Demo" );
-      Play.Find( "Agua" ).GetComponent<Collider>( ).enabled = false;
       GameObject chopper = Play.Find( "Chopper" );
       ChopperController controller = chopper.GetComponent<ChopperController>( );
       Rigidbody body = chopper.GetComponent<Rigidbody>( );
@@ -66,7 +65,7 @@ public class ScriptsTests
       Assert.False( controller.enabled );
       Near( chopper.transform.position, Play.Find( "Detonation(Clone)" ).transform.position );
       Play.Seconds( 1.9f );
-      Assert.True( chopper.transform.position.y < 0 );
+      Assert.True( chopper.transform.position.y < 0 ); // the wreck in the sea waits for the crash's respawn
       Play.Seconds( 0.2f );
       Near( new Vector3( 0, 20, 0 ), chopper.transform.position );
       Assert.True( controller.enabled && body.isKinematic );
