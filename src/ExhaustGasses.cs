@@ -52,6 +52,13 @@ public class ExhaustGasses : MonoBehaviour
 		}
 		}
 		}
+		else
+		{
+		for (int i=0; i<normalExhaustGas.Length; i++)
+		normalExhaustGas[i].emit = false;
+		for (int i=0; i<heavyExhaustGas.Length; i++)
+		heavyExhaustGas[i].emit = false;
+		}
 
 	}	
 }
