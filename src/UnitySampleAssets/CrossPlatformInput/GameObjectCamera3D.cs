@@ -75,10 +75,10 @@ namespace UnitySampleAssets.CrossPlatformInput
 
             if (!noZoom) {
                 // The zoom is skipped if a ray in either direction along the view hits a collider.
-                // Both raycasts have unlimited length.
-                if (Physics.Raycast(transform.position, forwardTrans))
+                // Both raycasts reach only as far as one zoom step.
+                if (Physics.Raycast(transform.position, forwardTrans, forwardTrans.magnitude))
                     return;
-                else if (Physics.Raycast(transform.position, backwardTrans))
+                else if (Physics.Raycast(transform.position, backwardTrans, backwardTrans.magnitude))
                     return;
                 else
                     transform.position += transform.forward * 5 * zoomSpeed * zoom;
