@@ -32,7 +32,7 @@ public class veldaNo_BezierCurveVector2 : uScriptLogic
 		{
 			// Both operands are cast to float so that i/s is not integer division, which would
 			// give 0 except at the end.
-			float _t = (float) i / (float) s;
+			float _t = s == 0 ? 0f : (float) i / (float) s;
 			
 			float uTime = 1.0f - _t;
 			float _tt = _t * _t;
