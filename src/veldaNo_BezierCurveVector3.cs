@@ -32,7 +32,7 @@ public class veldaNo_BezierCurveVector3 : uScriptLogic
 		{
 			// The float casts avoid integer division, which would make every t except the last
 			// equal to 0.
-			float _t = (float) i / (float) s;
+			float _t = (s == 0) ? 0.0f : (float) i / (float) s;
 			
 			float uTime = 1.0f - _t;
 			float _tt = _t * _t;

@@ -110,7 +110,7 @@ public class NodeTests
       Near(new Vector3(x, y, 1), p3);
    }
 
-   // Segments + 1 points from Start Point to End Point at even steps of t; a negative count gives none.
+   // Segments + 1 points from Start Point to End Point at even steps of t; a negative count gives none, zero the start.
    [Fact]
    public void BezierCurveHasSegmentsPlusOnePointsFromStartToEnd()
    {
@@ -132,6 +132,8 @@ public class NodeTests
       new veldaNo_BezierCurveVector2().In(Vector2.zero, Vector2.one, Vector2.one, Vector2.zero, -1, out curve2, out count2);
       Assert.Empty(curve2);
       Assert.Equal(0, count2);
+      new veldaNo_BezierCurveVector3().In(Vector3.one, Vector3.zero, Vector3.zero, Vector3.zero, 0, out curve3, out count3);
+      Assert.Equal(new[] { Vector3.one }, curve3);
    }
 
    // Encapsulate grows a copy of the box to take in points, boxes and lists of them (anything else: an error and the
