@@ -46,8 +46,9 @@ public class veldaNo_ConvertObjectToList : uScriptLogic
 		Vector4List = new Vector4[]{};
 		ListCount = 0;
 
-		// A null Target fails every "is" test and reaches the Color check, where Target.GetType()
-		// is called on null.
+		// A null Target keeps the empty lists; no type check runs.
+		if (Target == null) return;
+
 		if (Target is AudioClip[])
 		{
 			AudioClipList = (AudioClip[])Target;

@@ -217,7 +217,7 @@ public class NodeTests
    }
 
    // Convert Object To List hands each supported array on in the list of its type (the others empty) with its size;
-   // an unsupported one gives all lists empty, size 0 and an error. The Set List nodes hand on the list.
+   // an unsupported one gives all lists empty, size 0 and an error, a null one the empty lists. The Set List nodes hand on the list.
    [Fact]
    public void ListConversionsPutEachArrayInTheListOfItsType()
    {
@@ -247,6 +247,8 @@ public class NodeTests
       Assert.Equal(0, noCount);
       Assert.All(none, l => Assert.Empty(l));
       Assert.Single(log, l => l.StartsWith("[error]"));
+      Assert.All(Convert(null, out int nullCount), l => Assert.Empty(l));
+      Assert.Equal(0, nullCount);
 
       var points = new[] { Vector3.one };
       new veldaNo_SetListVector3().In(points, out Vector3[] pointsSet);
