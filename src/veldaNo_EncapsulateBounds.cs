@@ -59,7 +59,9 @@ public class veldaNo_EncapsulateBounds : uScriptLogic
 						// without a MeshFilter on the same object are not counted.
 						var childRenderers = gameObject.GetComponentsInChildren(typeof(MeshFilter));
 						foreach(MeshFilter ren in childRenderers){
-							newBounds.Encapsulate(ren.renderer.bounds);
+							if (null != ren.renderer){
+								newBounds.Encapsulate(ren.renderer.bounds);
+							}
 						}
 					}
 				}
@@ -90,7 +92,9 @@ public class veldaNo_EncapsulateBounds : uScriptLogic
 					newBounds = new Bounds(gameObject.transform.position, Vector3.zero);						
 					var childRenderers = gameObject.GetComponentsInChildren(typeof(MeshFilter));
 					foreach(MeshFilter ren in childRenderers){
-						newBounds.Encapsulate(ren.renderer.bounds);
+						if (null != ren.renderer){
+							newBounds.Encapsulate(ren.renderer.bounds);
+						}
 					}
 				}
 			}

@@ -182,7 +182,7 @@ public class NodeTests
    }
 
    // A GameObject target adds its collider's world box, or its children's colliders when it has none, or its
-   // renderer's box when Use Collider is false; a GameObject list adds each.
+   // renderer's box when Use Collider is false (a MeshFilter with none adds nothing); a GameObject list adds each.
    [Fact]
    public void EncapsulateBoundsTakesInGameObjectsByColliderOrRenderer()
    {
@@ -206,6 +206,10 @@ public class NodeTests
       encapsulate.In(box, solid, false, out Bounds byRenderer);
       encapsulate.In(box, group, true, out Bounds byChildren);
       encapsulate.In(box, new[] { solid, group }, true, out Bounds both);
+      var shapeOnly = new GameObject("ShapeOnly");
+      shapeOnly.AddComponent<MeshFilter>();
+      encapsulate.In(box, shapeOnly, false, out Bounds byShapeOnly);
+      Assert.Equal(box, byShapeOnly);
       Near(new Vector3(-1, -1, -1), byCollider.min);
       Near(new Vector3(6, 1, 1), byCollider.max);
       Near(new Vector3(-1, -2, -2), byRenderer.min);
