@@ -48,7 +48,7 @@ public class AdsTests
    static int Count => Local<int>("local_CargaActual_System_Int32");
 
    [Fact]
-   public void A1_TheFirstStartOutsideCookiesInitialisesUnityAdsOnceAndRequestsAnInterstitial()
+   public void TheFirstStartOutsideCookiesInitialisesUnityAdsOnceAndRequestsAnInterstitial()
    {
       Start(WithCookies(), "Cookies");
       Assert.False(Graph.InitAds);
@@ -67,7 +67,7 @@ public class AdsTests
    }
 
    [Fact]
-   public void A2_EveryThirdStartSendsApiAndTheCountGoesBackToZero()
+   public void EveryThirdStartSendsApiAndTheCountGoesBackToZero()
    {
       Start(Levels.Table, "MainMenu");
       var counts = new List<int> { Count };
@@ -95,7 +95,7 @@ public class AdsTests
    }
 
    [Fact]
-   public void A3_ApiEventsAlternateTheirPathsAndShowAUnityAdWhenNoInterstitialIsReady()
+   public void ApiEventsAlternateTheirPathsAndShowAUnityAdWhenNoInterstitialIsReady()
    {
       Start(Levels.Table, "MainMenu");
       heard.Clear();
@@ -113,7 +113,7 @@ public class AdsTests
    }
 
    [Fact]
-   public void A4_InterstitialReadyAndNotReadySwitchThePathOfTheNextApi()
+   public void InterstitialReadyAndNotReadySwitchThePathOfTheNextApi()
    {
       Start(Levels.Table, "MainMenu");
       GameObject ear = Play.Find("Interstitials");

@@ -7,7 +7,7 @@ using Xunit;
 public class CrashTests
 {
    [Fact]
-   public void H1_EnginePitchFollowsTheThrottleWithinMinAndMaxPitch()
+   public void EnginePitchFollowsTheThrottleWithinMinAndMaxPitch()
    {
       Play.Flying();
       Play.Hold("StickIzq", 0, 0.6f);
@@ -25,7 +25,7 @@ public class CrashTests
    }
 
    [Fact]
-   public void H2_LevelStartListsThePartsSetsTheirJointsAndSpinAndHandsThemToTheRecorder()
+   public void LevelStartListsThePartsSetsTheirJointsAndSpinAndHandsThemToTheRecorder()
    {
       Play.Start("NivelHumo");
       Helicoptero g = Heli;
@@ -44,7 +44,7 @@ public class CrashTests
    }
 
    [Fact]
-   public void H3_ARotorStrikeSwapsInTheWreckFreesTheRotorAndStopsTheReplay5sLater()
+   public void ARotorStrikeSwapsInTheWreckFreesTheRotorAndStopsTheReplay5sLater()
    {
       Play.Flying();
       List<float> stopped = Heard("PararReplay");
@@ -79,7 +79,7 @@ public class CrashTests
    }
 
    [Fact]
-   public void H4_AHullImpactAbove50CrashesTheSameWayAndEndsTheGame()
+   public void AHullImpactAbove50CrashesTheSameWayAndEndsTheGame()
    {
       Play.Flying();
       List<float> stopped = Heard("PararReplay");
@@ -108,7 +108,7 @@ public class CrashTests
    }
 
    [Fact]
-   public void H5_EachWreckCollisionMovesSonidosThereAndPlaysAnImpactSound()
+   public void EachWreckCollisionMovesSonidosThereAndPlaysAnImpactSound()
    {
       Play.Start("NivelHumo");
       Play.Tap("Start");
@@ -121,7 +121,7 @@ public class CrashTests
    }
 
    [Fact]
-   public void H6_APartGettingHeliceBreaksAway()
+   public void APartGettingHeliceBreaksAway()
    {
       Play.Flying();
       GameObject part = Play.Find("Pala2");

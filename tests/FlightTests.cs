@@ -7,7 +7,7 @@ using Xunit;
 public class FlightTests
 {
    [Fact]
-   public void G1_LevelStartKeepsTheCameraPoseAndHidesThePanels()
+   public void LevelStartKeepsTheCameraPoseAndHidesThePanels()
    {
       Play.Start("NivelHumo");
       Assert.False(Ui.PC);
@@ -21,7 +21,7 @@ public class FlightTests
    }
 
    [Fact]
-   public void G2_TapStartStartsTheFlight()
+   public void TapStartStartsTheFlight()
    {
       Play.Start("NivelHumo");
       var events = new List<string>();
@@ -34,7 +34,7 @@ public class FlightTests
    }
 
    [Fact]
-   public void G3_SticksFlyTheHelicopterAndItLevelsOutOnRelease()
+   public void SticksFlyTheHelicopterAndItLevelsOutOnRelease()
    {
       Transform heli = Play.Flying();
       Play.Hold("StickIzq", 0, 0.8f);
@@ -71,7 +71,7 @@ public class FlightTests
    }
 
    [Fact]
-   public void G4_ChopperEnginePropellersSoundsDashboardAndCrash()
+   public void ChopperEnginePropellersSoundsDashboardAndCrash()
    {
       Play.Start("NivelHumo");
       Play.Tap("Start");
@@ -103,7 +103,7 @@ public class FlightTests
    }
 
    [Fact]
-   public void G5_RestartAndMenuPrincipalShowLoadingAndLoad()
+   public void RestartAndMenuPrincipalShowLoadingAndLoad()
    {
       Play.Start("NivelHumo");
       Play.Tap("Start");
@@ -116,7 +116,7 @@ public class FlightTests
    }
 
    [Fact]
-   public void G6_CambiarCamaraFollowsThenEasesTheFieldOfViewTo60()
+   public void CambiarCamaraFollowsThenEasesTheFieldOfViewTo60()
    {
       Transform heli = Play.Flying();
       Assert.False(Cam.Seguir);
@@ -139,7 +139,7 @@ public class FlightTests
    }
 
    [Fact]
-   public void G7_CamaraBGoesBehindTheVehicleTheCameraLooksAtItAndFollowsWithinItsLimits()
+   public void CamaraBGoesBehindTheVehicleTheCameraLooksAtItAndFollowsWithinItsLimits()
    {
       Play.Start("NivelHumo");
       Transform b = Play.Find("CamaraB").transform, heli = Play.Find("Helicoptero").transform;
@@ -158,7 +158,7 @@ public class FlightTests
    }
 
    [Fact]
-   public void G8_LightsFollowTheCameraDistanceWithinTheirGroups()
+   public void LightsFollowTheCameraDistanceWithinTheirGroups()
    {
       Transform heli = Play.Flying();
       Play.Hold("StickIzq", 0, 0.8f);

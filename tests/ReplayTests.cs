@@ -11,7 +11,7 @@ using Xunit;
 public class ReplayTests
 {
    [Fact]
-   public void R1_EachRecordedBodyGetsOnePosePerFrameAndTheTimeListGrows()
+   public void EachRecordedBodyGetsOnePosePerFrameAndTheTimeListGrows()
    {
       Transform heli = Climbing();
       // The level lists the flyer; the recorder's start walk registers it and its direct children, one component each.
@@ -31,7 +31,7 @@ public class ReplayTests
    }
 
    [Fact]
-   public void R2_PararReplayStopsRecordingAndFourSecondsLaterShowsTheEndOfFlightButtonsAndMusic()
+   public void PararReplayStopsRecordingAndFourSecondsLaterShowsTheEndOfFlightButtonsAndMusic()
    {
       Crashed();
       int keys = Recorder.NumeroKeys;
@@ -49,7 +49,7 @@ public class ReplayTests
    }
 
    [Fact]
-   public void R3_TheReplayViewScrubsPlaysStopsAndCloses()
+   public void TheReplayViewScrubsPlaysStopsAndCloses()
    {
       Transform heli = Crashed();
       Vector3 final = heli.position;
@@ -98,7 +98,7 @@ public class ReplayTests
    [Theory]
    [InlineData("NivelHumo", "Day Mode")]
    [InlineData("NivelNoche", "Night Mode")]
-   public void R4_RecStartAndRecStopRecordWithTheLevelsModeShowAndShareOpenEveryplay(string level, string mode)
+   public void RecStartAndRecStopRecordWithTheLevelsModeShowAndShareOpenEveryplay(string level, string mode)
    {
       var log = new List<string>();
       Play.Start(level);
@@ -125,7 +125,7 @@ public class ReplayTests
    }
 
    [Fact]
-   public void R5_ABodyThatJoinsLateIsRegisteredAndPaddedWithItsStartPose()
+   public void ABodyThatJoinsLateIsRegisteredAndPaddedWithItsStartPose()
    {
       Climbing();
       GameObject late = new GameObject("Late");
@@ -157,7 +157,7 @@ public class ReplayTests
    }
 
    [Fact]
-   public void R6_SmokeIsClearedOnPararReplayThenFrozenOrRestoredByTheReplayFlag()
+   public void SmokeIsClearedOnPararReplayThenFrozenOrRestoredByTheReplayFlag()
    {
       Climbing();
       ParticleEmitter smoke = Play.Find("Humo").GetComponent<ParticleEmitter>();
