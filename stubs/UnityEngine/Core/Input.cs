@@ -23,7 +23,7 @@ namespace UnityEngine
 
         /// <summary>As with Unity's simulateMouseWithTouches (on by default), the first touch's position while
         /// there are touches, else what the host set.</summary>
-        public static Vector3 mousePosition { get { return touchList.Length > 0 ? (Vector3)touchList[0].position : mouse; } }
+        public static Vector3 mousePosition { get { return touchList.Length > 0 ? touchList[0].position : mouse; } }
         public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
 
         public static bool GetKey(KeyCode key) { return held.Contains(key); }

@@ -109,10 +109,9 @@ namespace UnityEngine
 
         public static Quaternion Inverse(Quaternion q)
         {
-            float n = x2(q);
+            float n = Dot(q, q);
             return n < 1e-12f ? identity : new Quaternion(-q.x / n, -q.y / n, -q.z / n, q.w / n);
         }
-        static float x2(Quaternion q) => q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w;
 
         public static float Angle(Quaternion a, Quaternion b)
         {
