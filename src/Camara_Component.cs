@@ -129,10 +129,9 @@ public class Camara_Component : MonoBehaviour {
 		newPos.y = Mathf.Clamp(newPos.y, LimiteAbajo, LimiteArriba);
 
 
-		Vector3 tempPos = Mapa.position;
 
 
-		transform.position = Vector3.Lerp(transform.position, newPos + tempPos, Suavizado);
+		transform.position = Vector3.Lerp(transform.position, newPos + Mapa.position, Suavizado);
 
 
 

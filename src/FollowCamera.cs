@@ -47,12 +47,11 @@ public class FollowCamera : MonoBehaviour {
 
 
 
-		Vector3 tempPos = Mapa.position;
 
 
 		// Suavizado is the fraction of the remaining gap closed each frame. At 0.1 a 10-unit gap
 		// shrinks to 9.
-		transform.position = Vector3.Lerp(transform.position, newPos + tempPos, Suavizado);
+		transform.position = Vector3.Lerp(transform.position, newPos + Mapa.position, Suavizado);
 
 
 

@@ -29,8 +29,7 @@ public class veldaNo_RemainderInt : uScriptLogic
 		{
 			// The sign follows A: -7 % 3 = -1. The float output repeats the same operation in
 			// float.
-			int Result = A % B;
-			IntResult = Result;
+			IntResult = A % B;
 			FloatResult = ((float)A % (float)B);
 		}
 	}

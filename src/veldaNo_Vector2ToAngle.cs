@@ -50,10 +50,10 @@ public class veldaNo_Vector2ToAngle : uScriptLogic
 		}
 		else
 		{
-			float _width = Mathf.Sqrt(direction.x*direction.x+direction.y*direction.y);
+			float _length = Mathf.Sqrt(direction.x*direction.x+direction.y*direction.y);
 			// Asin only yields -90..90, so the branches below map the result into quadrants. For
 			// example, (-1,-1) gives -45 and then 180-(-45)=225, and (1,-1) gives 360-45=315.
-			angle = Mathf.Asin(direction.y/_width) * (180 / Mathf.PI);
+			angle = Mathf.Asin(direction.y/_length) * Mathf.Rad2Deg;
 			if (direction.y > 0)
 			{
 				if (direction.x < 0)
