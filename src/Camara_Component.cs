@@ -102,8 +102,8 @@ public class Camara_Component : MonoBehaviour {
                 if (!noZoom)
                 {
                     // Zoom is blocked when a ray forward or backward from the camera hits
-                    // anything within the step. The step is 5 * zoomSpeed * zoom, 2.5 units at the defaults with
-                    // zoom 1.
+                    // anything within the step. The step is 5 * zoomSpeed * zoom, 2.5 units at
+                    // the defaults with zoom 1.
                     if (Physics.Raycast(this.transform.position, forwardTrans, forwardTrans.magnitude))
                         return;
                     else if (Physics.Raycast(this.transform.position, backwardTrans, backwardTrans.magnitude))
