@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class ChopperController : MonoBehaviour
+public class ChopperController2 : MonoBehaviour
 {
 
     /*
