@@ -33,7 +33,6 @@ namespace UnityEngine
             t = Repeat(t, length * 2f);
             return length - Abs(t - length);
         }
-        // The shortest signed turn from current to target, in degrees, within -180..180.
         public static float DeltaAngle(float current, float target)
         {
             float d = Repeat(target - current, 360f);
